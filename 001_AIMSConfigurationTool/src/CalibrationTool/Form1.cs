@@ -1,5 +1,6 @@
 using DevComponents.DotNetBar;
 using TorlafenTechnology;
+using PrimeraTechnology;
 using System;
 using System.ComponentModel;
 using System.Drawing;

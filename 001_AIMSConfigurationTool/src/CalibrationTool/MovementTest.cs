@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using PrimeraTechnology;
+using TorlafenTechnology;
 using DevComponents.DotNetBar;
 
 namespace CalibrationTool

@@ -1,0 +1,13 @@
+namespace CalibrationTool
+{
+	/// <summary>
+	/// Result of Form1.ConnectRobot. Connected means the robot was found but its drives could not be
+	/// listed; Form1 compares the raw value with 1.
+	/// </summary>
+	public enum ConnectRetVal
+	{
+		Success = 0,
+		Connected = 1,
+		Failed = 2
+	}
+}
