@@ -5,6 +5,8 @@
 //   bins=2       input/output bins               discs=5,0    discs in Bin1, Bin2
 //   drives=1     drives found by the library     listed=1     0: the robot's drives can't be listed yet
 //   cover=0      status reads that find the cover open        movems=200   time one move takes
+// The robot keeps its state (discs, drives, offsets) across Destroy and Initialize while that setup
+// stays the same; a changed setup starts a new robot.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -87,6 +89,8 @@ namespace PrimeraTechnology
 
         private static readonly object sync = new object();
         private static Dictionary<string, string> setup;
+        private static string loadedSetup;
+        private static bool initialized;
         private static int enumTries;
         private static int coverOpenReads;
         private static int moveMs;
@@ -110,10 +114,13 @@ namespace PrimeraTechnology
         {
             lock (sync)
             {
-                if (setup != null)
+                string text = Environment.GetEnvironmentVariable("PTROBOT_SIM") ?? "";
+                initialized = true;
+                if (text == loadedSetup)
                     return PTRobotReturn.PTROBOT_RETURN_OK;
+                loadedSetup = text;
                 setup = new Dictionary<string, string>();
-                foreach (string pair in (Environment.GetEnvironmentVariable("PTROBOT_SIM") ?? "").Split(';'))
+                foreach (string pair in text.Split(';'))
                 {
                     string[] kv = pair.Split('=');
                     if (kv.Length == 2)
@@ -144,24 +151,21 @@ namespace PrimeraTechnology
         {
             lock (sync)
             {
-                setup = null;
+                initialized = false;
                 return PTRobotReturn.PTROBOT_RETURN_OK;
             }
         }
 
-        /// <summary>Writes up to nRobots handles from hRobots on; nRobots becomes the number found.</summary>
+        /// <summary>Writes the robot handle at hRobots and the number found in nRobots; both stay as they are when none is found.</summary>
         public static PTRobotReturn EnumRobots(ref uint hRobots, ref uint nRobots)
         {
             lock (sync)
             {
-                if (setup == null)
+                if (!initialized)
                     return PTRobotReturn.PTROBOT_NOT_INITIALIZED;
                 enumTries++;
                 if (Setting("robots", 1) == 0 || enumTries <= Setting("findafter", 0) || nRobots == 0)
-                {
-                    nRobots = 0;
                     return PTRobotReturn.PTROBOT_NOROBOTS;
-                }
                 hRobots = RobotHandle;
                 nRobots = 1;
                 return PTRobotReturn.PTROBOT_RETURN_OK;
@@ -186,7 +190,7 @@ namespace PrimeraTechnology
         {
             lock (sync)
             {
-                if (setup == null)
+                if (!initialized)
                     return PTRobotReturn.PTROBOT_NOT_INITIALIZED;
                 return CopyDrives(systemDrives, ref hDrives, ref nDrives);
             }
@@ -379,7 +383,7 @@ namespace PrimeraTechnology
         {
             lock (sync)
             {
-                return setup == null || (robotDrives != null && robotDrives.Contains(hDrive));
+                return !initialized || (robotDrives != null && robotDrives.Contains(hDrive));
             }
         }
 
@@ -412,7 +416,7 @@ namespace PrimeraTechnology
 
         private static PTRobotReturn Check(uint hRobot)
         {
-            if (setup == null)
+            if (!initialized)
                 return PTRobotReturn.PTROBOT_NOT_INITIALIZED;
             return hRobot == RobotHandle && Setting("robots", 1) != 0 ? PTRobotReturn.PTROBOT_RETURN_OK : PTRobotReturn.PTROBOT_INVALID_ROBOT;
         }

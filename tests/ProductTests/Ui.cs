@@ -1,0 +1,89 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ProductTests
+{
+    /// <summary>Drives Windows Forms from a test: private controls, event pumping, modal dialogs.</summary>
+    internal static class Ui
+    {
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Call(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        /// <summary>Pumps events until the condition holds; false after the timeout.</summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 15000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > milliseconds)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Once a shown form (a modal dialog or message box) matches, runs the action on it from the
+        /// UI thread's own message loop, then stops.
+        /// </summary>
+        public static void WhenShown(Func<Form, bool> match, Action<Form> action)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                if (form == null)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Answers a message box whose text contains the given text.</summary>
+        public static void AnswerMessageBox(string text, DialogResult answer, Action<string> seen = null)
+        {
+            WhenShown(f => f.GetType().Name.Contains("MessageBox") && MessageText(f).Contains(text), f =>
+            {
+                seen?.Invoke(MessageText(f));
+                f.DialogResult = answer;
+            });
+        }
+
+        private static string MessageText(Form box)
+        {
+            FieldInfo field = box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .FirstOrDefault(x => x.FieldType == typeof(string) && x.Name.Contains("text"));
+            return field == null ? "" : (string)field.GetValue(box) ?? "";
+        }
+
+        public static T Find<T>(Control parent, Func<T, bool> match) where T : Control
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is T typed && match(typed))
+                    return typed;
+                T inner = Find(child, match);
+                if (inner != null)
+                    return inner;
+            }
+            return null;
+        }
+    }
+}
