@@ -5,7 +5,6 @@ using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using MRG.Controls.UI;
 using System.Runtime.Serialization.Formatters.Binary;
 using AIMSConfigurationTool.Protocol;
 namespace AIMSConfigurationTool
@@ -23,10 +22,10 @@ namespace AIMSConfigurationTool
             for (int i = 0; i < coms2288.AOChanCounts; i++)
             {
                 cbxAOsType[i].SelectedIndex = coms2288.AOChannel[i].AOType;
-                nudListAOsRangeLow[i].Value = coms2288.AOChannel[i].AORangeLow;
-                nudListAOsRangeHigh[i].Value = coms2288.AOChannel[i].AORangeHigh;
+                nudListAOsRangeLow[i].Value = (decimal)coms2288.AOChannel[i].AORangeLow;
+                nudListAOsRangeHigh[i].Value = (decimal)coms2288.AOChannel[i].AORangeHigh;
                 chxAOsFailsafeEnable[i].Checked = coms2288.AOChannel[i].AOFailSafeEnable;
-                nudListAOsFailsafecounts[i].Value = coms2288.AOChannel[i].AOFailSafeCounts;
+                nudListAOsFailsafecounts[i].Value = (decimal)coms2288.AOChannel[i].AOFailSafeCounts;
             }
         }
         private void GetDIChannelParameters()

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Timers;
-using MRG.Controls.UI;
 
 
 namespace AIMSConfigurationTool
@@ -88,6 +87,7 @@ namespace AIMSConfigurationTool
             this.gbxDO5.Controls.Add(this.lblDO5Type);
             this.gbxDO5.Location = new System.Drawing.Point(3, 222);
             this.gbxDO5.Name = "gbxDO5";
+            this.gbxDO5.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO5.Size = new System.Drawing.Size(254, 215);
             this.gbxDO5.TabIndex = 117;
             this.gbxDO5.TabStop = false;
@@ -229,6 +229,7 @@ namespace AIMSConfigurationTool
             this.gbxDO3.Controls.Add(this.lblDO3Type);
             this.gbxDO3.Location = new System.Drawing.Point(523, 5);
             this.gbxDO3.Name = "gbxDO3";
+            this.gbxDO3.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO3.Size = new System.Drawing.Size(254, 215);
             this.gbxDO3.TabIndex = 116;
             this.gbxDO3.TabStop = false;
@@ -369,6 +370,7 @@ namespace AIMSConfigurationTool
             this.gbxDO2.Controls.Add(this.lblDO2Type);
             this.gbxDO2.Location = new System.Drawing.Point(263, 5);
             this.gbxDO2.Name = "gbxDO2";
+            this.gbxDO2.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO2.Size = new System.Drawing.Size(254, 215);
             this.gbxDO2.TabIndex = 115;
             this.gbxDO2.TabStop = false;
@@ -507,6 +509,7 @@ namespace AIMSConfigurationTool
             this.gbxDO1.Controls.Add(this.lblDO1Type);
             this.gbxDO1.Location = new System.Drawing.Point(3, 5);
             this.gbxDO1.Name = "gbxDO1";
+            this.gbxDO1.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO1.Size = new System.Drawing.Size(254, 215);
             this.gbxDO1.TabIndex = 114;
             this.gbxDO1.TabStop = false;
@@ -660,6 +663,7 @@ namespace AIMSConfigurationTool
             this.gbxDIType.Controls.Add(this.cbxDIType);
             this.gbxDIType.Location = new System.Drawing.Point(277, 10);
             this.gbxDIType.Name = "gbxDIType";
+            this.gbxDIType.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDIType.Size = new System.Drawing.Size(260, 60);
             this.gbxDIType.TabIndex = 96;
             this.gbxDIType.TabStop = false;

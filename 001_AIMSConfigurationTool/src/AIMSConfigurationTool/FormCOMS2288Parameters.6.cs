@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MRG.Controls.UI;
-using PowerPanel;
 
 namespace AIMSConfigurationTool
 {

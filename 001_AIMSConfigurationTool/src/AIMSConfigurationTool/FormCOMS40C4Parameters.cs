@@ -1,5 +1,4 @@
 using Devices.COMS;
-using MRG.Controls.UI;
 using PPIComboBoxLib;
 using PPINumericUpDownLib;
 using System;

@@ -1258,6 +1258,7 @@ namespace AIMSConfigurationTool
 
                     isoSIG.Channel[indx].InputType = isoParas.InputType;
                     isoSIG.Channel[indx].Units = isoParas.Units;
+                    isoSIG.Channel[indx].SensorFaultDetection = isoParas.SensorFaultDetection;
 
                     isoSIG.Channel[indx].Filter = isoParas.Filter;
                     isoSIG.Channel[indx].ZeroOffset = isoParas.ZeroOffset;
