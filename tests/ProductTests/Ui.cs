@@ -15,7 +15,13 @@ namespace ProductTests
     {
         public static T Get<T>(object owner, string field)
         {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (info != null)
+                    return (T)info.GetValue(owner);
+            }
+            throw new ArgumentException("No field " + field);
         }
 
         public static void Call(object owner, string method, params object[] args)
@@ -63,6 +69,17 @@ namespace ProductTests
             {
                 seen?.Invoke(MessageText(f));
                 f.DialogResult = answer;
+            });
+        }
+
+        /// <summary>Answers the next file dialog with the given path.</summary>
+        public static void AnswerFileDialog(string path)
+        {
+            WhenShown(f => f.GetType().Name == "DialogForm", f =>
+            {
+                object dialog = Get<object>(f, "owner");
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
             });
         }
 
