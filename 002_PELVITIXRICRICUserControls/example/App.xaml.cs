@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace RICExample
+{
+    public partial class App : Application
+    {
+    }
+}
