@@ -19,8 +19,7 @@ namespace ProductTests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
+            Ui.Reset();
         }
 
         internal static FormMain StartMain(int model, int version)

@@ -23,8 +23,7 @@ namespace ProductTests
 
         public void Dispose()
         {
-            foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
-                ((Form)form).Dispose();
+            Ui.Reset();
             Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-US");
         }
 

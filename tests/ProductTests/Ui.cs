@@ -13,6 +13,21 @@ namespace ProductTests
     /// <summary>Drives Windows Forms from a test: private controls, event pumping, modal dialogs.</summary>
     internal static class Ui
     {
+        private static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> pending = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
+
+        /// <summary>Drops the answers still waiting for a dialog, and closes every form; each test class calls it when done.</summary>
+        public static void Reset()
+        {
+            foreach (System.Windows.Forms.Timer timer in pending)
+                timer.Dispose();
+            pending.Clear();
+            foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+            {
+                form.Close();
+                form.Dispose();
+            }
+        }
+
         public static T Get<T>(object owner, string field)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)
@@ -50,6 +65,7 @@ namespace ProductTests
         public static void WhenShown(Func<Form, bool> match, Action<Form> action)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            pending.Add(timer);
             timer.Tick += (s, e) =>
             {
                 Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
@@ -57,6 +73,7 @@ namespace ProductTests
                     return;
                 timer.Stop();
                 timer.Dispose();
+                pending.Remove(timer);
                 action(form);
             };
             timer.Start();
