@@ -14,7 +14,7 @@ namespace ProductTests
             Ui.Reset();
         }
 
-        private static T OpenOnline<T>(DeviceStandIn device, int model, int version, int deviceID = 1) where T : Form
+        internal static T OpenOnline<T>(DeviceStandIn device, int model, int version, int deviceID = 1) where T : Form
         {
             FormMain main = AimsOfflineTests.StartMain(model, version);
             Ui.Get<ComboBox>(main, "cbxPort").Text = device.ToolEnd;
@@ -28,7 +28,7 @@ namespace ProductTests
         }
 
         /// <summary>Clicks a device button and returns the message that reports the outcome.</summary>
-        private static string DeviceOperation(Form form, string button)
+        internal static string DeviceOperation(Form form, string button)
         {
             string seen = null;
             Ui.AnswerMessageBox("Device", DialogResult.OK, text => seen = text);

@@ -107,7 +107,7 @@ namespace AIMSConfigurationTool
         }
         private void GetChannelParameters()
         {
-            GetAIChannelParameters(0);
+            GetAIChannelParameters(chanIndex);
             GetDIChannelParameters();
             GetDOChannelParameters();
         }

@@ -1,4 +1,4 @@
-using Devices.COMS;
+using Devices;
 using PPIComboBoxLib;
 using PPINumericUpDownLib;
 using System;

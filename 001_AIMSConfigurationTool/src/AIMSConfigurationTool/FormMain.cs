@@ -108,6 +108,8 @@ namespace AIMSConfigurationTool
             Form form;
             if (ModelName == Models.SIG)
                 form = new FormISOSIGParameters(this, online, sp);
+            else if (VersionIndex == (int)Devices.COMS.COMSVersion.COMS40C4)
+                form = new FormCOMS40C4Parameters(this, online, sp);
             else
                 form = new FormCOMS2288Parameters(this, online, sp);
             Hide();
