@@ -177,6 +177,18 @@ namespace ProductTests
         }
 
         [Fact]
+        public void InconsistentValuesAreReportedBeforeSaving()
+        {
+            FormCOMS2288Parameters form = OpenOffline<FormCOMS2288Parameters>(StartMain(0, 0));
+            Control<NumericUpDown>(form, "nudRangeLowIP2").Focus();
+            Control<NumericUpDown>(form, "nudRangeLowIP2").Value = 150m;
+            string error = null;
+            Ui.AnswerMessageBox("Range Low", DialogResult.OK, text => error = text);
+            WriteFile(form, Path.Combine(folder, "bad.dat"));
+            Assert.Equal("AI-2: Range Low must be less than Range High.", error);
+        }
+
+        [Fact]
         public void ParameterFilesOfAnotherDeviceOrKindAreRefused()
         {
             string sigFile = Path.Combine(folder, "sig.dat");
