@@ -58,7 +58,11 @@ namespace Devices
 
         public CommunicationState DeviceCommState { get; protected set; }
 
-        /// <summary>True when the last operation failed because the device did not answer.</summary>
+        /// <summary>
+        /// True when the last operation failed because the device did not answer. The forms read it
+        /// only when they report a failure, so reading it marks the failure as reported: periodic
+        /// monitoring may then leave the Failed state.
+        /// </summary>
         public bool DeviceInCommError
         {
             get
