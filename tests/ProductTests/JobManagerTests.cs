@@ -38,6 +38,28 @@ namespace ProductTests
         }
 
         [Fact]
+        public void InitializeWithoutTheLibraryAnswers99()
+        {
+            string bare = Path.Combine(folder, "bare");
+            Directory.CreateDirectory(bare);
+            foreach (string file in new[] { "CalibrationTool.exe", "PrimeraTechnology.dll", "DevComponents.DotNetBar.dll" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(bare, file));
+            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("csharp",
+                "-r:CalibrationTool.exe -e print(CalibrationTool.JobManager.Initialize(\\\"/tmp\\\",\\\"a\\\",\\\"1\\\",false));")
+            {
+                WorkingDirectory = bare,
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal("99", output.Trim());
+            }
+        }
+
+        [Fact]
         public void RobotsAndDrivesAreListedWithTheirInfo()
         {
             uint[] robots = new uint[4];
