@@ -49,8 +49,7 @@ namespace PrimeraTechnology
 
     public enum ClearDrive
     {
-        NoClear,
-        Clear
+        NoClear
     }
 
     public class RobotInfo

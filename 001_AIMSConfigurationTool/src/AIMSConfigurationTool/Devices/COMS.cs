@@ -109,7 +109,6 @@ namespace Devices
         public string[] DIType = { "NPN", "PNP" };
         public string[] outputType = { "Level", "One Shot Pulse", "Pulse Train" };
 
-        public readonly COMSVersion Version;
         public readonly int AIChanCounts, AOChanCounts, DIChanCounts, DOChanCounts;
         public AIParameters[] AIChannel;
         public AOParameters[] AOChannel;
@@ -121,8 +120,7 @@ namespace Devices
         public COMS(int version, Application application, CommunicationHandler commHandler, byte deviceID)
             : base(commHandler, deviceID)
         {
-            Version = (COMSVersion)version;
-            if (Version == COMSVersion.COMS40C4)
+            if ((COMSVersion)version == COMSVersion.COMS40C4)
             {
                 AIChanCounts = 4;
                 DIChanCounts = 12;

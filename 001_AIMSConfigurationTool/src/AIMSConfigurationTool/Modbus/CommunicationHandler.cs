@@ -43,7 +43,7 @@ namespace Modbus
         private Thread worker;
         private volatile bool running;
 
-        public int ReplyTimeout = 500;
+        private const int ReplyTimeout = 500;
 
         public CommunicationHandler(SerialPort port)
         {
