@@ -132,6 +132,15 @@ namespace ProductTests
             Assert.True(Control<NumericUpDown>(form, "nudLowClipValueIP1").Enabled);
             loClip.Checked = false;
             Assert.False(Control<NumericUpDown>(form, "nudLowClipValueIP1").Enabled);
+            NumericUpDown hiClipValue2 = Control<NumericUpDown>(form, "nudHighClipValueIP2");
+            Assert.False(hiClipValue2.Enabled);
+            Control<CheckBox>(form, "chkHiClipIP2").Checked = true;
+            Assert.True(hiClipValue2.Enabled);
+
+            NumericUpDown aoFailSafeCounts = Control<NumericUpDown>(form, "nudAO1FailSafeCounts");
+            Assert.False(aoFailSafeCounts.Enabled);
+            Control<CheckBox>(form, "chkAO1FailSafeEnable").Checked = true;
+            Assert.True(aoFailSafeCounts.Enabled);
 
             ComboBox doType = Control<ComboBox>(form, "cbxDO3Type");
             doType.SelectedIndex = 1;

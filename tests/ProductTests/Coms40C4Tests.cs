@@ -107,6 +107,7 @@ namespace ProductTests
         {
             string path = Path.Combine(folder, "c4.dat");
             string other = Path.Combine(folder, "coms2288.dat");
+            string timeOnly = Path.Combine(folder, "failsafe.dat");
             FormMain main = AimsOfflineTests.StartMain(0, 1);
             FormCOMS40C4Parameters form = AimsOfflineTests.OpenOffline<FormCOMS40C4Parameters>(main);
             Click(form, "btnUP");
@@ -132,6 +133,16 @@ namespace ProductTests
             Click(form, "btnUP");
             Click(form, "btnUP");
             Assert.Equal(100m, Control<NumericUpDown>(form, "nudRangeHigh").Value);
+            Control<TabControl>(form, "tbc_COMS40C4").SelectedTab = Control<TabPage>(form, "tab_DO");
+            Control<NumericUpDown>(form, "nudFailSafeTime").Focus();
+            Control<NumericUpDown>(form, "nudFailSafeTime").Value = 150;
+            Ui.AnswerFileDialog(timeOnly);
+            Answer(() => Click(form, "btnWriteToFile"), "Successfully Written");
+            form.Close();
+            form = AimsOfflineTests.OpenOffline<FormCOMS40C4Parameters>(main);
+            Ui.AnswerFileDialog(timeOnly);
+            Answer(() => Click(form, "btnReadFromFile"), "Successfully Read");
+            Assert.Equal(150m, Control<NumericUpDown>(form, "nudFailSafeTime").Value);
             form.Close();
 
             Ui.Get<ComboBox>(main, "cbxVersion").SelectedIndex = 0;

@@ -577,7 +577,7 @@ namespace AIMSConfigurationTool
             this.chkHiClipIP2.TabIndex = 46;
             this.chkHiClipIP2.Text = "High Clip            ";
             this.chkHiClipIP2.UseVisualStyleBackColor = true;
-            this.chkHiClipIP2.CheckStateChanged += new System.EventHandler(this.chkHiClipIP2_CheckedChanged);
+            this.chkHiClipIP2.CheckedChanged += new System.EventHandler(this.chkHiClipIP2_CheckedChanged);
             // 
             // chkLoClipIP2
             // 

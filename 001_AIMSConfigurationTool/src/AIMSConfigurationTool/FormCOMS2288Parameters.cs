@@ -412,6 +412,13 @@ namespace AIMSConfigurationTool
             this.gbxClippingIP2.Enter += delegate (object e, EventArgs g) {
                 paraValueChanged = true;
             };
+            // Ticking an analog output's fail-safe box enables or disables its fail-safe counts.
+            this.chkAO1FailSafeEnable.CheckedChanged += delegate (object e, EventArgs g) {
+                ResetAOFailSafeControlProperties(e);
+            };
+            this.chkAO2FailSafeEnable.CheckedChanged += delegate (object e, EventArgs g) {
+                ResetAOFailSafeControlProperties(e);
+            };
         }
 
 

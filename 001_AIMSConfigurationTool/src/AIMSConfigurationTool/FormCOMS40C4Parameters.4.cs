@@ -197,12 +197,14 @@ namespace AIMSConfigurationTool
             this.online = online;
             this.sp = sp;
             InitializeComponent();
-            // The designer hooks only DI1–DI8: entering the AI, DO and other DI groups marks the
-            // parameters as changed too, so their edits are not skipped by SetChannelParameters.
+            // The designer hooks only DI1–DI8: entering the AI, DO and other DI groups, or the fail-safe
+            // time on the DO tab, marks the parameters as changed too, so their edits are not skipped
+            // by SetChannelParameters.
             foreach (GroupBox group in new GroupBox[] { gbxAI, gbxDO1, gbxDO2, gbxDO3, gbxDO4, gbxDI9, gbxDI10, gbxDI11, gbxDI12, gbxDIType })
             {
                 group.Enter += gbx_Enter;
             }
+            nudFailSafeTime.Enter += gbx_Enter;
         }
 
         /// <summary>One set of channels, of a COMS40C4.</summary>
