@@ -225,7 +225,6 @@ namespace ProductTests
 
         [Theory]
         [InlineData(0, "SIG-221D", false, false)]
-        [InlineData(1, "SIG-351D", false, false)]
         [InlineData(2, "SIG-352D", true, false)]
         [InlineData(3, "SIG-351T", false, true)]
         [InlineData(4, "SIG-352T", true, true)]

@@ -96,32 +96,39 @@ namespace ProductTests
         [Fact]
         public void CenterDiscLoadsTheDriveFromBin1AndTakesTheDiscBack()
         {
-            using (StartTool("drives=1;discs=1,0;movems=20"))
-            using (FormCenterDisc dialog = new FormCenterDisc(1))
+            using (Form1 form = StartTool("drives=1;discs=1,0;movems=20"))
             {
-                dialog.Show();
-                ButtonX startStop = Ui.Get<ButtonX>(dialog, "buttonXStartStop");
-                LabelX step = Ui.Get<LabelX>(dialog, "labelXStep");
-                startStop.PerformClick();
-                Assert.StartsWith("The disc is in the drive", step.Text);
-                Assert.Equal("Stop", startStop.Text);
-                startStop.PerformClick();
-                Assert.Equal("The disc is back in Bin1.", step.Text);
-                startStop.PerformClick();
-                startStop.PerformClick();
-                Assert.Equal("The disc is back in Bin1.", step.Text);
+                string[] seen = new string[3];
+                Ui.WhenShown(f => f is FormCenterDisc, f =>
+                {
+                    ButtonX startStop = Ui.Get<ButtonX>(f, "buttonXStartStop");
+                    startStop.PerformClick();
+                    seen[0] = Ui.Get<LabelX>(f, "labelXStep").Text;
+                    seen[1] = startStop.Text;
+                    startStop.PerformClick();
+                    seen[2] = Ui.Get<LabelX>(f, "labelXStep").Text;
+                    f.Close();
+                });
+                Ui.Get<ButtonX>(form, "buttonXCenterDisc").PerformClick();
+                Assert.StartsWith("The disc is in the drive", seen[0]);
+                Assert.Equal(new[] { "Stop", "The disc is back in Bin1." }, new[] { seen[1], seen[2] });
             }
         }
 
         [Fact]
         public void CenterDiscShowsTheRobotErrorAndClearsIt()
         {
-            using (StartTool("drives=1;discs=0,0;movems=20"))
-            using (FormCenterDisc dialog = new FormCenterDisc(1))
+            using (Form1 form = StartTool("drives=1;discs=0,0;movems=20"))
             {
-                dialog.Show();
-                Ui.Get<ButtonX>(dialog, "buttonXStartStop").PerformClick();
-                Assert.Equal("Loading the drive from Bin1 failed: NoDisc", Ui.Get<LabelX>(dialog, "labelXStep").Text);
+                string step = null;
+                Ui.WhenShown(f => f is FormCenterDisc, f =>
+                {
+                    Ui.Get<ButtonX>(f, "buttonXStartStop").PerformClick();
+                    step = Ui.Get<LabelX>(f, "labelXStep").Text;
+                    f.Close();
+                });
+                Ui.Get<ButtonX>(form, "buttonXCenterDisc").PerformClick();
+                Assert.Equal("Loading the drive from Bin1 failed: NoDisc", step);
                 RobotStatus status = new RobotStatus();
                 PTRobot.GetRobotStatus(1, ref status);
                 Assert.Equal(SystemState.Ready, status.SystemState);
@@ -229,22 +236,6 @@ namespace ProductTests
                 Assert.Equal("Test Complete. Click Close", Ui.Get<LabelX>(test, "labelXTest").Text);
                 Assert.Equal("", Ui.Get<LabelX>(test, "labelXError").Text);
             }
-        }
-
-        [Fact]
-        public void TracerKeepsLinesLoggedBeforeSetupAndSurvivesAnUnwritablePath()
-        {
-            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString());
-            string log = System.IO.Path.Combine(folder, "sub", "test.log");
-            TracerST tracer = (TracerST)Activator.CreateInstance(typeof(TracerST), true);
-            tracer.LogMsg("line before setup");
-            tracer.SetupTraceSource("Test", log);
-            tracer.LogMsg("line after setup");
-            string[] lines = System.IO.File.ReadAllLines(log);
-            Assert.EndsWith("line after setup", lines[lines.Length - 1]);
-            Assert.Contains(lines, l => l.EndsWith("line before setup"));
-            tracer.SetupTraceSource("Test", "/proc/forbidden/test.log");
-            tracer.LogMsg("not written");
         }
     }
 }

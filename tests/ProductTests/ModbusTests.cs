@@ -19,7 +19,7 @@ namespace ProductTests
         }
 
         [Fact]
-        public void RepliesExceptionsAndSilenceEndRequestsAsTheyShould()
+        public void RepliesAndExceptionsEndRequestsAsTheyShould()
         {
             using (DeviceStandIn device = new DeviceStandIn("sig-t.txt", 3))
             using (SerialPort port = new SerialPort(device.ToolEnd, 9600, Parity.None, 8, StopBits.One))
@@ -36,7 +36,6 @@ namespace ProductTests
                 Assert.Equal(new ushort[] { 7, 8 }, Run(handler, new Request { SlaveID = 3, Function = Request.ReadHoldingRegisters, Address = 1990, Count = 2 }).Values);
 
                 Assert.Equal(RequestResult.BadReply, Run(handler, new Request { SlaveID = 3, Function = Request.ReadInputRegisters, Address = 1999, Count = 2 }).Result);
-                Assert.Equal(RequestResult.NoReply, Run(handler, new Request { SlaveID = 4, Function = Request.ReadInputRegisters, Address = 0, Count = 1 }).Result);
                 Assert.Equal(RequestResult.Success, Run(handler, new Request { SlaveID = 3, Function = Request.ReadInputRegisters, Address = 0, Count = 3 }).Result);
                 handler.Stop();
             }

@@ -87,12 +87,12 @@ namespace AIMSConfigurationTool
             this.gbxDO5.Controls.Add(this.lblDO5Type);
             this.gbxDO5.Location = new System.Drawing.Point(3, 222);
             this.gbxDO5.Name = "gbxDO5";
-            this.gbxDO5.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO5.Size = new System.Drawing.Size(254, 215);
             this.gbxDO5.TabIndex = 117;
             this.gbxDO5.TabStop = false;
             this.gbxDO5.Text = " DO - 5";
             this.gbxDO5.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO5.Enter += new System.EventHandler(this.gbx_Enter);
 
 
             this.nudPulseOffTimeDO5.Location = new System.Drawing.Point(155, 83);
@@ -229,12 +229,12 @@ namespace AIMSConfigurationTool
             this.gbxDO3.Controls.Add(this.lblDO3Type);
             this.gbxDO3.Location = new System.Drawing.Point(523, 5);
             this.gbxDO3.Name = "gbxDO3";
-            this.gbxDO3.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO3.Size = new System.Drawing.Size(254, 215);
             this.gbxDO3.TabIndex = 116;
             this.gbxDO3.TabStop = false;
             this.gbxDO3.Text = " DO - 3";
             this.gbxDO3.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO3.Enter += new System.EventHandler(this.gbx_Enter);
 
 
             this.nudPulseOffTimeDO3.Location = new System.Drawing.Point(152, 83);
@@ -370,12 +370,12 @@ namespace AIMSConfigurationTool
             this.gbxDO2.Controls.Add(this.lblDO2Type);
             this.gbxDO2.Location = new System.Drawing.Point(263, 5);
             this.gbxDO2.Name = "gbxDO2";
-            this.gbxDO2.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO2.Size = new System.Drawing.Size(254, 215);
             this.gbxDO2.TabIndex = 115;
             this.gbxDO2.TabStop = false;
             this.gbxDO2.Text = " DO - 2";
             this.gbxDO2.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO2.Enter += new System.EventHandler(this.gbx_Enter);
 
 
             this.nudPulseOffTimeDO2.Location = new System.Drawing.Point(151, 83);
@@ -509,12 +509,12 @@ namespace AIMSConfigurationTool
             this.gbxDO1.Controls.Add(this.lblDO1Type);
             this.gbxDO1.Location = new System.Drawing.Point(3, 5);
             this.gbxDO1.Name = "gbxDO1";
-            this.gbxDO1.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO1.Size = new System.Drawing.Size(254, 215);
             this.gbxDO1.TabIndex = 114;
             this.gbxDO1.TabStop = false;
             this.gbxDO1.Text = " DO - 1";
             this.gbxDO1.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO1.Enter += new System.EventHandler(this.gbx_Enter);
 
 
             this.nudPulseOffTimeDO1.Location = new System.Drawing.Point(151, 83);
@@ -663,12 +663,12 @@ namespace AIMSConfigurationTool
             this.gbxDIType.Controls.Add(this.cbxDIType);
             this.gbxDIType.Location = new System.Drawing.Point(277, 10);
             this.gbxDIType.Name = "gbxDIType";
-            this.gbxDIType.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDIType.Size = new System.Drawing.Size(260, 60);
             this.gbxDIType.TabIndex = 96;
             this.gbxDIType.TabStop = false;
             this.gbxDIType.Text = " DI-Type ";
             this.gbxDIType.TextColor = System.Drawing.Color.Blue;
+            this.gbxDIType.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // lblDIType
             // 

@@ -435,12 +435,12 @@ namespace AIMSConfigurationTool
             this.gbxDO8.Controls.Add(this.lblDO8Type);
             this.gbxDO8.Location = new System.Drawing.Point(783, 222);
             this.gbxDO8.Name = "gbxDO8";
-            this.gbxDO8.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO8.Size = new System.Drawing.Size(254, 215);
             this.gbxDO8.TabIndex = 120;
             this.gbxDO8.TabStop = false;
             this.gbxDO8.Text = " DO -8";
             this.gbxDO8.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO8.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO8
             // 
@@ -589,12 +589,12 @@ namespace AIMSConfigurationTool
             this.gbxDO4.Controls.Add(this.lblDO4Type);
             this.gbxDO4.Location = new System.Drawing.Point(783, 5);
             this.gbxDO4.Name = "gbxDO4";
-            this.gbxDO4.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO4.Size = new System.Drawing.Size(254, 215);
             this.gbxDO4.TabIndex = 119;
             this.gbxDO4.TabStop = false;
             this.gbxDO4.Text = " DO - 4";
             this.gbxDO4.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO4.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO4
             // 
@@ -743,12 +743,12 @@ namespace AIMSConfigurationTool
             this.gbxDO7.Controls.Add(this.lblDO7Type);
             this.gbxDO7.Location = new System.Drawing.Point(523, 222);
             this.gbxDO7.Name = "gbxDO7";
-            this.gbxDO7.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO7.Size = new System.Drawing.Size(254, 215);
             this.gbxDO7.TabIndex = 119;
             this.gbxDO7.TabStop = false;
             this.gbxDO7.Text = " DO - 7";
             this.gbxDO7.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO7.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO7
             // 
@@ -897,12 +897,12 @@ namespace AIMSConfigurationTool
             this.gbxDO6.Controls.Add(this.lblDO6Type);
             this.gbxDO6.Location = new System.Drawing.Point(263, 222);
             this.gbxDO6.Name = "gbxDO6";
-            this.gbxDO6.Enter += new System.EventHandler(this.gbx_Enter);
             this.gbxDO6.Size = new System.Drawing.Size(254, 215);
             this.gbxDO6.TabIndex = 118;
             this.gbxDO6.TabStop = false;
             this.gbxDO6.Text = " DO -6";
             this.gbxDO6.TextColor = System.Drawing.Color.Blue;
+            this.gbxDO6.Enter += new System.EventHandler(this.gbx_Enter);
             // 
             // nudPulseOffTimeDO6
             // 

@@ -1,12 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 
 namespace TorlafenTechnology
 {
 	/// <summary>
-	/// Shared, thread-safe log file. Lines logged before SetupTraceSource are kept and written once
-	/// the file is set up. A file that can't be written is given up without stopping the program.
+	/// Shared, thread-safe log file. A file that can't be written is given up without stopping the
+	/// program.
 	/// </summary>
 	public sealed class TracerST
 	{
@@ -14,13 +13,9 @@ namespace TorlafenTechnology
 
 		private readonly object sync = new object();
 
-		private readonly List<string> pending = new List<string>();
-
 		private string logPath;
 
 		private string sourceName = "";
-
-		private bool isSetUp;
 
 		public static TracerST Instance
 		{
@@ -45,9 +40,6 @@ namespace TorlafenTechnology
 				{
 					logPath = null;
 				}
-				isSetUp = true;
-				Write(pending.ToArray());
-				pending.Clear();
 			}
 		}
 
@@ -55,25 +47,16 @@ namespace TorlafenTechnology
 		{
 			lock (sync)
 			{
-				string line = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + sourceName + ": " + msg;
-				if (!isSetUp)
-					pending.Add(line);
-				else
-					Write(line);
-			}
-		}
-
-		private void Write(params string[] lines)
-		{
-			if (logPath == null)
-				return;
-			try
-			{
-				File.AppendAllLines(logPath, lines);
-			}
-			catch (Exception)
-			{
-				logPath = null;
+				if (logPath == null)
+					return;
+				try
+				{
+					File.AppendAllText(logPath, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + sourceName + ": " + msg + Environment.NewLine);
+				}
+				catch (Exception)
+				{
+					logPath = null;
+				}
 			}
 		}
 	}
