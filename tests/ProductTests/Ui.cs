@@ -39,11 +39,6 @@ namespace ProductTests
             throw new ArgumentException("No field " + field);
         }
 
-        public static void Call(object owner, string method, params object[] args)
-        {
-            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
-        }
-
         /// <summary>Pumps events until the condition holds; false after the timeout.</summary>
         public static bool WaitFor(Func<bool> condition, int milliseconds = 15000)
         {
@@ -105,19 +100,6 @@ namespace ProductTests
             FieldInfo field = box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
                 .FirstOrDefault(x => x.FieldType == typeof(string) && x.Name.Contains("text"));
             return field == null ? "" : (string)field.GetValue(box) ?? "";
-        }
-
-        public static T Find<T>(Control parent, Func<T, bool> match) where T : Control
-        {
-            foreach (Control child in parent.Controls)
-            {
-                if (child is T typed && match(typed))
-                    return typed;
-                T inner = Find(child, match);
-                if (inner != null)
-                    return inner;
-            }
-            return null;
         }
     }
 }

@@ -135,7 +135,7 @@ namespace AIMSConfigurationTool
 
         }
         /* Common helper to get TC/RTD input high limit based on unit */
-        private double GetTemperatureHighLimit(int input,int units)
+        internal static double GetTemperatureHighLimit(int input,int units)
         {
             // Input indices with no case below keep these defaults. units 1 selects °F, and any
             // other value °C.
@@ -193,7 +193,7 @@ namespace AIMSConfigurationTool
             return highLimit;
         }
         /* Common helper to get TC/RTD input low limit based on unit */
-        private double GetTemperatureLowLimit(int input, int units)
+        internal static double GetTemperatureLowLimit(int input, int units)
         {
             // Defaults for indices with no case: 0 in °C and 32 in °F.
             const double MAX_DEGREE_C = 0;

@@ -274,29 +274,6 @@ namespace AIMSConfigurationTool
             cbxRsln.Enabled = lblRsln.Enabled = !isAnalogInput;
         }
 
-        /* TC/RTD high limit by input type and units (1 = °F) */
-        private double GetTemperatureHighLimit(int input, int units)
-        {
-            double[] limitC = { 960, 1376, 387, 1771, 1768, 1826, 1314, 960, 600 };
-            double[] limitF = { 1760, 2508, 728, 3219, 3214, 3218, 2397, 1760, 1112 };
-            int index = (input >= 0 && input <= 8) ? input : 0;
-            return units == 1 ? limitF[index] : limitC[index];
-        }
-
-        /* TC/RTD low limit by input type and units (1 = °F) */
-        private double GetTemperatureLowLimit(int input, int units)
-        {
-            if (input == 1 || input == 2)
-            {
-                return units == 1 ? -328 : -200;
-            }
-            if (input == 8)
-            {
-                return units == 1 ? -328 : -199;
-            }
-            return units == 1 ? 32 : 0;
-        }
-
         /* Range and clip controls follow the DC resolution; the zero offset too, at 0.1 for temperature inputs */
         private void ResetRangeLowHighProperties(int chan, bool resetValues)
         {

@@ -41,8 +41,8 @@ namespace AIMSConfigurationTool
                 // unit-dependent limits, and their values are not rescaled. Only the DC types
                 // follow the resolution combo.
                 resolutionIndex = 1;
-                vpLowLimit = GetTemperatureLowLimit(inputTypeIndex, unitIndex);
-                vpHighLimit = GetTemperatureHighLimit(inputTypeIndex, unitIndex);
+                vpLowLimit = FormCOMS2288Parameters.GetTemperatureLowLimit(inputTypeIndex, unitIndex);
+                vpHighLimit = FormCOMS2288Parameters.GetTemperatureHighLimit(inputTypeIndex, unitIndex);
                 resetAlarmSPandHys = false;
             }
 
