@@ -120,12 +120,20 @@ namespace ProductTests
             Control<ComboBox>(form, "cbx_Alarm_1_Type_IP1").SelectedIndex = 2;
             Assert.True(alarmSp.Enabled);
             Assert.Equal(2508m, alarmSp.Value);
+            input.SelectedIndex = 3;
+            Control<ComboBox>(form, "cbx_Alarm_1_Type_IP1").SelectedIndex = 2;
+            Assert.Equal(3219m, alarmSp.Value);
 
             input.SelectedIndex = 10;
             Control<ComboBox>(form, "cbxResolutionIP1").SelectedIndex = 3;
             NumericUpDown rangeHigh = Control<NumericUpDown>(form, "nudRangeHighIP1");
             Assert.Equal(3, rangeHigh.DecimalPlaces);
             Assert.Equal(30m, rangeHigh.Maximum);
+            Control<ComboBox>(form, "cbx_Alarm_1_Type_IP1").SelectedIndex = 2;
+            Control<ComboBox>(form, "cbx_Alarm_1_Type_IP1").SelectedIndex = 0;
+            Assert.Equal(0m, alarmSp.Value);
+            input.SelectedIndex = 15;
+            Assert.Equal(-10m, Control<NumericUpDown>(form, "nudSignalLowIP1").Value);
 
             CheckBox loClip = Control<CheckBox>(form, "chkLoClipIP1");
             loClip.Checked = true;
@@ -186,15 +194,35 @@ namespace ProductTests
         }
 
         [Fact]
-        public void InconsistentValuesAreReportedBeforeSaving()
+        public void InconsistentValuesAreReportedAndNotSaved()
         {
             FormCOMS2288Parameters form = OpenOffline<FormCOMS2288Parameters>(StartMain(0, 0));
             Control<NumericUpDown>(form, "nudRangeLowIP2").Focus();
             Control<NumericUpDown>(form, "nudRangeLowIP2").Value = 150m;
+            Assert.Equal("AI-2: Range Low must be less than Range High.", RefusedWrite(form));
+
+            FormISOSIGParameters sig = OpenOffline<FormISOSIGParameters>(StartMain(1, 0));
+            Control<NumericUpDown>(sig, "nudRangeLow").Focus();
+            Control<NumericUpDown>(sig, "nudRangeLow").Value = Control<NumericUpDown>(sig, "nudRangeHigh").Value;
+            Assert.Equal("Range Low must be less than Range High.", RefusedWrite(sig));
+
+            FormCOMS40C4Parameters c4 = OpenOffline<FormCOMS40C4Parameters>(StartMain(0, 1));
+            Control<NumericUpDown>(c4, "nudRangeLow").Focus();
+            Control<NumericUpDown>(c4, "nudRangeLow").Value = 100m;
+            Assert.Equal("AI-1: Range Low must be less than Range High.", RefusedWrite(c4));
+        }
+
+        /// <summary>File Write with values that fail the check: returns the error shown; no file is written.</summary>
+        private string RefusedWrite(Form form)
+        {
+            string path = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".dat");
             string error = null;
-            Ui.AnswerMessageBox("Range Low", DialogResult.OK, text => error = text);
-            WriteFile(form, Path.Combine(folder, "bad.dat"));
-            Assert.Equal("AI-2: Range Low must be less than Range High.", error);
+            Ui.AnswerMessageBox("must be less than", DialogResult.OK, text => error = text);
+            Ui.AnswerMessageBox("Successfully Written", DialogResult.OK);
+            Ui.AnswerFileDialog(path);
+            Control<Button>(form, "btnWriteToFile").PerformClick();
+            Assert.False(File.Exists(path));
+            return error;
         }
 
         [Fact]

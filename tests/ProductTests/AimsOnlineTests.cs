@@ -117,6 +117,16 @@ namespace ProductTests
                 DeviceOperation(form, "btnReadFromDevice");
                 Assert.Equal(7.5m, Control<NumericUpDown>(form, "nudFilter").Value);
                 Assert.Equal(500.5m, Control<NumericUpDown>(form, "nudRangeHigh").Value);
+
+                Control<NumericUpDown>(form, "nudSignalLow_OP1").Focus();
+                Control<NumericUpDown>(form, "nudRangeLow").Focus();
+                Control<NumericUpDown>(form, "nudRangeLow").Value = 600m;
+                string error = null;
+                Ui.AnswerMessageBox("must be less than", DialogResult.OK, text => error = text);
+                Ui.Get<Button>(form, "btnWriteToDevice").PerformClick();
+                Assert.Equal("Range Low must be less than Range High.", error);
+                DeviceOperation(form, "btnReadFromDevice");
+                Assert.Equal(-200m, Control<NumericUpDown>(form, "nudRangeLow").Value);
             }
         }
 

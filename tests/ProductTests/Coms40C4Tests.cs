@@ -80,6 +80,9 @@ namespace ProductTests
             Control<ComboBox>(form, "cbx_Alarm_2_Type").SelectedIndex = 1;
             Assert.True(alarmSp.Enabled);
             Assert.Equal(-328m, alarmSp.Value);
+            input.SelectedIndex = 3;
+            Control<ComboBox>(form, "cbx_Alarm_2_Type").SelectedIndex = 2;
+            Assert.Equal(3219m, alarmSp.Value);
 
             input.SelectedIndex = 16;
             NumericUpDown signalLow = Control<NumericUpDown>(form, "nudSignalLow");
@@ -88,6 +91,12 @@ namespace ProductTests
             Control<ComboBox>(form, "cbxRsln").SelectedIndex = 0;
             Assert.Equal(0, Control<NumericUpDown>(form, "nudRangeHigh").DecimalPlaces);
             Assert.Equal(30000m, Control<NumericUpDown>(form, "nudRangeHigh").Maximum);
+            Control<ComboBox>(form, "cbxRsln").SelectedIndex = 3;
+            Control<ComboBox>(form, "cbx_Alarm_2_Type").SelectedIndex = 2;
+            Control<ComboBox>(form, "cbx_Alarm_2_Type").SelectedIndex = 0;
+            Assert.Equal(0m, alarmSp.Value);
+            input.SelectedIndex = 15;
+            Assert.Equal(-10m, signalLow.Value);
 
             Control<CheckBox>(form, "chkHiClip").Checked = true;
             Assert.True(Control<NumericUpDown>(form, "nudHighClipValue").Enabled);

@@ -338,7 +338,8 @@ namespace AIMSConfigurationTool
         private double GetMinValueForSignalLowHigh(int chan)
         {
             ComboBox[] cbxInputType = new ComboBox[] { cbxInputTypeIP1, cbxInputTypeIP2 };
-            // Types 10 and 16 have a raised signal floor. All others start at 0.
+            // Types 10 and 16 have a raised signal floor and type 15 a negative one. All others
+            // start at 0.
             double minValue = 0;
             int inputType = cbxInputType[chan].SelectedIndex;
             if (inputType == 10)
@@ -348,6 +349,10 @@ namespace AIMSConfigurationTool
             else if (inputType == 16)
             {   /* 1 to 5V */
                 minValue = 1;
+            }
+            else if (inputType == 15)
+            {   /* -10 to 10 V */
+                minValue = -10;
             }
             return minValue;
         }
@@ -406,6 +411,7 @@ namespace AIMSConfigurationTool
             List<ComboBox> alarmSetpointType = new List<ComboBox>() { cbx_Alarm_1_Type_IP1, cbx_Alarm_2_Type_IP1, cbx_Alarm_3_Type_IP1, cbx_Alarm_4_Type_IP1, 
                                                                       cbx_Alarm_1_Type_IP2, cbx_Alarm_2_Type_IP2, cbx_Alarm_3_Type_IP2, cbx_Alarm_4_Type_IP2  };
             ComboBox[] cbxUnits = new ComboBox[] { cbxUnitsIP1, cbxUnitsIP2 };
+            ComboBox[] cbxInputType = new ComboBox[] { cbxInputTypeIP1, cbxInputTypeIP2 };
             if (forceTypeNone)
             {
                 foreach (ComboBox type in alarmSetpointType)
@@ -432,10 +438,10 @@ namespace AIMSConfigurationTool
             if (alarmSetpointType[index + (chan * 4)].SelectedIndex == 0)
             {
                 /* Low limit based on units and Signal type */
-                if (cbxUnits[chan].SelectedIndex == 1)
+                if (cbxUnits[chan].SelectedIndex == 1 && cbxInputType[chan].SelectedIndex <= 8)
                 {   
                     // Type index 0 disables all five controls of this alarm and parks the setpoint
-                    // at 32 for °F or 0 otherwise.
+                    // at 32 for °F on TC/RTD/slide wire inputs or 0 otherwise.
                     alarmSp.Value = 32; /* For F */
                 }
                 else
@@ -537,8 +543,8 @@ namespace AIMSConfigurationTool
                 /* For inputs other than TC/RTD, the previous value need to be refreshed */
                 if (isInputModeAnalog)
                 {
-                    /* Adjust the value based on the new increment value */
-                    nud.Value = prevValue * (decimal)Resolution[resolutionIndex]/prevIncrementFactor;
+                    /* Adjust the value based on the new increment value, kept within the new limits */
+                    nud.Value = Math.Max(nud.Minimum, Math.Min(nud.Maximum, prevValue * (decimal)Resolution[resolutionIndex]/prevIncrementFactor));
                 }
                 
             }

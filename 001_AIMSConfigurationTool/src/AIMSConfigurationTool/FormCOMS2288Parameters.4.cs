@@ -152,7 +152,7 @@ namespace AIMSConfigurationTool
         }
         private void GetDOChannelParameters()
         {
-            int numChannels = coms2288.DIChanCounts;            
+            int numChannels = coms2288.DOChanCounts;            
 
             for (int i = 0; i < numChannels; i++)
             {
@@ -207,6 +207,8 @@ namespace AIMSConfigurationTool
             }
 
             this.SetChannelParameters();
+            if (paraValueChanged)
+                return;
         
             COMS2288Channels coms2288Channels = new COMS2288Channels();
             coms2288Channels.ChannelCounts = chanCounts;
@@ -318,6 +320,7 @@ namespace AIMSConfigurationTool
             using (Stream stream = File.OpenRead(fileName))
             {
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new FormISOSIGParameters.ParameterFileBinder();
                 try
                 {
                     coms2288Channels = (COMS2288Channels)binaryFormatter.Deserialize(stream);
@@ -430,6 +433,8 @@ namespace AIMSConfigurationTool
         private void btnWriteToDevice_Click(object sender, EventArgs e)
         {
             SetChannelParameters();
+            if (paraValueChanged)
+                return;
             coms2288.WriteToDevice();
             writeOperationInProgress = true;
             gbxDeviceOperation.Enabled = false;

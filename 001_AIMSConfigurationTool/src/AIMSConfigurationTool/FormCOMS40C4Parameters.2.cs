@@ -160,8 +160,10 @@ namespace AIMSConfigurationTool
                 return;
             }
             // The form's edits are pushed into coms40C4 first, so the file holds what is on screen
-            // and not the last device or file values.
+            // and not the last device or file values. Values the check refused are not saved.
             SetChannelParameters();
+            if (paraValueChanged)
+                return;
             COMS40C4Channels channels = new COMS40C4Channels();
             // These three header values are what btnReadFromFile_Click compares before it accepts
             // a file.
@@ -420,8 +422,10 @@ namespace AIMSConfigurationTool
         private void btnWriteToDevice_Click(object sender, EventArgs e)
         {
             // The current edits are pushed into coms40C4 before sending, so the device gets what
-            // is on screen.
+            // is on screen. Values the check refused are not sent.
             SetChannelParameters();
+            if (paraValueChanged)
+                return;
             coms40C4.WriteToDevice();
             writeOperationInProgress = true;
             gbxDeviceOperation.Enabled = false;

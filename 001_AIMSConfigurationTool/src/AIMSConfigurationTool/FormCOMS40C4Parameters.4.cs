@@ -333,7 +333,7 @@ namespace AIMSConfigurationTool
                 max = 1.25m;
             else if (inputType == 11 || inputType == 12)
                 max = 80;
-            decimal min = inputType == 10 ? 4 : inputType == 16 ? 1 : 0;
+            decimal min = inputType == 10 ? 4 : inputType == 16 ? 1 : inputType == 15 ? -10 : 0;
 
             nudSignalLow.DecimalPlaces = nudSignalHigh.DecimalPlaces = twoPlaces ? 2 : 3;
             nudSignalLow.Increment = nudSignalHigh.Increment = twoPlaces ? 0.01m : 0.001m;
@@ -346,7 +346,7 @@ namespace AIMSConfigurationTool
             }
         }
 
-        /* An alarm of type None (0) is disabled with its setpoint at 0 (32 in °F); Low (1) and High (2) start at the limit */
+        /* An alarm of type None (0) is disabled with its setpoint at 0 (32 in °F for types 0 to 8); Low (1) and High (2) start at the limit */
         private void ResetAlarmSetPointValues(int chan, int index, bool forceTypeNone)
         {
             ComboBox[] types = { cbx_Alarm_1_Type, cbx_Alarm_2_Type, cbx_Alarm_3_Type, cbx_Alarm_4_Type };
@@ -369,7 +369,7 @@ namespace AIMSConfigurationTool
             int alarmType = types[index].SelectedIndex;
             if (alarmType == 0)
             {
-                alarmSp.Value = cbxUnits.SelectedIndex == 1 ? 32 : 0;
+                alarmSp.Value = cbxUnits.SelectedIndex == 1 && cbxInputType.SelectedIndex <= 8 ? 32 : 0;
             }
             else
             {

@@ -89,8 +89,8 @@ namespace AIMSConfigurationTool
    
                 if(resetAlarmSPandHys)
                 {
-                    //Recalculate Control Value for new Resolution.
-                    numControl.Value = currentValue * (Decimal)vpIncrement[resolutionIndex] / oldIncrement;
+                    //Recalculate Control Value for new Resolution, kept within the new limits.
+                    numControl.Value = Math.Max(numControl.Minimum, Math.Min(numControl.Maximum, currentValue * (Decimal)vpIncrement[resolutionIndex] / oldIncrement));
                 }
      
                 j++;

@@ -1050,7 +1050,10 @@ namespace AIMSConfigurationTool
             }
 
             // Copies the current edits into the channels so the file holds what is on screen.
+            // Values the check refused keep paraValueChanged set, and are not saved.
             SetChannelParameters(chanIndex);
+            if (paraValueChanged)
+                return;
 
             ISOSIGChannels channelsObj = new ISOSIGChannels();
             channelsObj.ChannelCounts = chanCounts;
@@ -1118,7 +1121,7 @@ namespace AIMSConfigurationTool
         /// <summary>
         /// Restricts parameter file contents to the program's own types and plain collections
         /// </summary>
-        sealed class ParameterFileBinder : SerializationBinder
+        internal sealed class ParameterFileBinder : SerializationBinder
         {
             /// <summary>
             /// These are the framework generic definitions and collections a parameter file may
@@ -1334,8 +1337,11 @@ namespace AIMSConfigurationTool
 
         private void btnWriteToDevice_Click(object sender, EventArgs e)
         {
-            // Copies the on-screen values into the channels before the write starts.
+            // Copies the on-screen values into the channels before the write starts. Values the
+            // check refused keep paraValueChanged set, and are not written.
             SetChannelParameters(chanIndex);
+            if (paraValueChanged)
+                return;
 
             isoSIG.WriteToDevice();
 
