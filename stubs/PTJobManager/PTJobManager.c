@@ -3,7 +3,7 @@
  * can't be had here. It exports each JM_ function that CalibrationTool's Jobmanager.cs declares,
  * with those signatures, and does the plain work on a small in-memory state: one robot (ID 1)
  * with two drives (IDs 100 and 101), a queue of jobs, robot options, the bin selection, drive
- * trays, and a log file. Strings are UTF-16, as Jobmanager.cs marshals them.
+ * trays, a status file and a log file. Strings are UTF-16, as Jobmanager.cs marshals them.
  */
 #include <stdint.h>
 #include <stdio.h>
@@ -50,6 +50,7 @@ static int jobPaused[MAX_JOBS];
 static int jobCount;
 static DWORD nextJobID = 1;
 static char logPath[1024] = "PTJobManager.log";
+static char statusPath[1024] = "PTJobManagerStatus.xml";
 
 /* UTF-16 to UTF-8 for file names and log lines (characters below U+0800 are enough here). */
 static void narrow(const WCHAR *in, char *out, size_t size)
@@ -68,16 +69,15 @@ static void narrow(const WCHAR *in, char *out, size_t size)
     out[n] = 0;
 }
 
-/* Writes text into a caller's buffer without going past the characters it already holds. */
+/* Writes text and its terminating 0 into a caller's buffer, which must hold them. */
 static void widen_into(WCHAR *out, const char *text)
 {
-    size_t room = 0;
+    size_t i = 0;
     if (!out)
         return;
-    while (out[room])
-        room++;
-    for (size_t i = 0; i < room && text[i]; i++)
+    for (; text[i]; i++)
         out[i] = (WCHAR)(unsigned char)text[i];
+    out[i] = 0;
 }
 
 static int drive_index(DWORD drive)
@@ -109,6 +109,7 @@ DWORD JM_Initialize(const WCHAR *sPath, const WCHAR *sApp, const WCHAR *sVersion
     char folder[900];
     narrow(sPath, folder, sizeof folder);
     snprintf(logPath, sizeof logPath, "%s%sPTJobManager.log", folder, folder[0] ? "/" : "");
+    snprintf(statusPath, sizeof statusPath, "%s%sPTJobManagerStatus.xml", folder, folder[0] ? "/" : "");
     initialized = 1;
     jobCount = 0;
     memset(driveOpen, 0, sizeof driveOpen);
@@ -152,15 +153,14 @@ DWORD JM_SetPrinterSettings(DWORD robotID, PrinterSettings2 *settings)
     return JM_OK;
 }
 
-/* Writes the job manager's status (robot, drive trays, job queue) to the file named. */
-DWORD JM_GetStatusFile(const WCHAR *sFile)
+/* Writes the job manager's status (robot, drive trays, job queue) to its status file, and that
+ * file's path into sFile. */
+DWORD JM_GetStatusFile(WCHAR *sFile)
 {
-    char name[1024];
     FILE *file;
     if (!initialized)
         return JM_TRY_LATER;
-    narrow(sFile, name, sizeof name);
-    file = fopen(name, "w");
+    file = fopen(statusPath, "w");
     if (!file)
         return JM_XML_SAVE_ERR;
     fprintf(file, "<Status><Robot ID=\"%u\" Options=\"%u\" Monitoring=\"%d\"/>\n", ROBOT_ID, robotOptions, monitoring);
@@ -170,6 +170,7 @@ DWORD JM_GetStatusFile(const WCHAR *sFile)
         fprintf(file, "<Job ID=\"%u\" Paused=\"%d\"/>\n", jobs[i], jobPaused[i]);
     fprintf(file, "</Status>\n");
     fclose(file);
+    widen_into(sFile, statusPath);
     return JM_OK;
 }
 

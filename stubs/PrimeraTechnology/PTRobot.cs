@@ -37,7 +37,8 @@ namespace PrimeraTechnology
         NoDisc,
         NeedToCloseCover,
         DriveNotEmpty,
-        PrinterNotEmpty
+        PrinterNotEmpty,
+        StatusReadFailed
     }
 
     public enum DiscLocation

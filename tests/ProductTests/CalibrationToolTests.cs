@@ -198,9 +198,12 @@ namespace ProductTests
             }
         }
 
-        private static MovementTest StartMovementTest(string robotSetup)
+        /// <summary>Starts the test on a robot whose options are 5, after the given preparation.</summary>
+        private static MovementTest StartMovementTest(string robotSetup, Action prepare = null)
         {
             StartTool(robotSetup);
+            PTRobot.SetRobotOptions(1, 5);
+            prepare?.Invoke();
             MovementTest test = new MovementTest(1, StringHandlerST.Instance);
             test.Show();
             Ui.Get<ButtonX>(test, "buttonXStartStop").PerformClick();
@@ -218,6 +221,9 @@ namespace ProductTests
                 Assert.True(Ui.WaitFor(() => Ui.Get<ButtonX>(test, "buttonXClose").Visible));
                 Assert.Equal("Bin Empty and only 1 bin Test Complete", Ui.Get<LabelX>(test, "labelXError").Text);
                 Assert.Equal("Test Complete. Click Close", Ui.Get<LabelX>(test, "labelXTest").Text);
+                uint options = 0;
+                PTRobot.GetRobotOptions(1, ref options);
+                Assert.Equal(5u, options);
                 Ui.Get<ButtonX>(test, "buttonXClose").PerformClick();
                 Assert.True(test.IsDisposed || !test.Visible);
             }
@@ -235,6 +241,22 @@ namespace ProductTests
                 Assert.True(Ui.WaitFor(() => Ui.Get<ButtonX>(test, "buttonXClose").Visible));
                 Assert.Equal("Test Complete. Click Close", Ui.Get<LabelX>(test, "labelXTest").Text);
                 Assert.Equal("", Ui.Get<LabelX>(test, "labelXError").Text);
+            }
+        }
+
+        [Fact]
+        public void FullRoboticsTestEndsWhenThePrinterCantBeLoaded()
+        {
+            using (MovementTest test = StartMovementTest("bins=2;drives=0;discs=2,0;movems=0", () => PTRobot.LoadPrinter(1, DiscLocation.Bin1)))
+            {
+                Assert.True(Ui.WaitFor(() => Ui.Get<ButtonX>(test, "buttonXClose").Visible));
+                Assert.Equal("Load Printer failed: PrinterNotEmpty", Ui.Get<LabelX>(test, "labelXError").Text);
+            }
+            using (MovementTest test = StartMovementTest("bins=2;drives=0;movems=300"))
+            {
+                PTRobot.Destroy();
+                Assert.True(Ui.WaitFor(() => Ui.Get<ButtonX>(test, "buttonXClose").Visible));
+                Assert.Equal("Load Printer failed: StatusReadFailed", Ui.Get<LabelX>(test, "labelXError").Text);
             }
         }
     }

@@ -67,17 +67,19 @@ namespace ProductTests
             Assert.Equal(Ok, JobManager.GetRobots(ref robots[0], ref robotCount));
             Assert.Equal(1u, robotCount);
             uint type = 0, drives = 0;
-            Assert.Equal(Ok, JobManager.GetRobotBasicInfo(robots[0], new string(' ', 20), ref type, ref drives));
-            Assert.Equal(2u, drives);
-            Assert.Equal((uint)JobManager.PTJobMgrErr.JM_NO_ROBOTS, JobManager.GetRobotBasicInfo(99, "", ref type, ref drives));
+            string name = null, serial = null;
+            Assert.Equal(Ok, JobManager.GetRobotBasicInfo(robots[0], ref name, ref type, ref drives));
+            Assert.Equal(new object[] { "Disc Publisher", 2u }, new object[] { name, drives });
+            Assert.Equal((uint)JobManager.PTJobMgrErr.JM_NO_ROBOTS, JobManager.GetRobotBasicInfo(99, ref name, ref type, ref drives));
 
             uint[] driveIDs = new uint[1];
             uint driveCount = 1;
             Assert.Equal(Ok, JobManager.GetDrives(ref driveIDs[0], ref driveCount));
             Assert.Equal(2u, driveCount);
             Assert.Equal(100u, driveIDs[0]);
-            Assert.Equal(Ok, JobManager.GetDriveBasicInfo(driveIDs[0], new string(' ', 20), new string(' ', 20)));
-            Assert.Equal((uint)JobManager.PTJobMgrErr.JM_DRIVE_NOT_FOUND, JobManager.GetDriveBasicInfo(5, "", ""));
+            Assert.Equal(Ok, JobManager.GetDriveBasicInfo(driveIDs[0], ref name, ref serial));
+            Assert.Equal(new[] { "Recorder 1", "SN000100" }, new[] { name, serial });
+            Assert.Equal((uint)JobManager.PTJobMgrErr.JM_DRIVE_NOT_FOUND, JobManager.GetDriveBasicInfo(5, ref name, ref serial));
         }
 
         [Fact]
@@ -85,16 +87,17 @@ namespace ProductTests
         {
             string jobFile = FileOf(10);
             uint first = 0, second = 0;
-            Assert.Equal(Ok, JobManager.JM_NewJob(jobFile, ref first));
-            Assert.Equal(Ok, JobManager.JM_NewJob(jobFile, ref second));
+            Assert.Equal(Ok, JobManager.NewJob(jobFile, ref first));
+            Assert.Equal(Ok, JobManager.NewJob(jobFile, ref second));
             Assert.Equal(first + 1, second);
-            Assert.Equal(Ok, JobManager.NewJob(jobFile));
-            Assert.Equal((uint)JobManager.PTJobMgrErr.JM_XML_OPEN_ERR, JobManager.NewJob(Path.Combine(folder, "missing.xml")));
+            uint missing = 0;
+            Assert.Equal((uint)JobManager.PTJobMgrErr.JM_XML_OPEN_ERR, JobManager.NewJob(Path.Combine(folder, "missing.xml"), ref missing));
             Assert.Equal(Ok, JobManager.PauseJob(second));
             Assert.Equal(Ok, JobManager.PromoteJob(second, 1));
 
-            string status = Path.Combine(folder, "status.xml");
+            string status = null;
             Assert.Equal(Ok, JobManager.GetStatusFile(ref status));
+            Assert.Equal(Path.Combine(folder, "PTJobManagerStatus.xml"), status);
             string text = File.ReadAllText(status);
             Assert.True(text.IndexOf("<Job ID=\"" + second + "\" Paused=\"1\"/>") < text.IndexOf("<Job ID=\"" + first + "\" Paused=\"0\"/>"));
 

@@ -86,6 +86,7 @@ namespace CalibrationTool
 		{
 			FormCenterDisc formCenterDisc = new FormCenterDisc(RobotArray[0]);
 			formCenterDisc.ShowDialog();
+			formCenterDisc.Dispose();
 		}
 
 		public void SetLanguage(Languages lang)
@@ -149,6 +150,7 @@ namespace CalibrationTool
 		{
 			FormRobotOffsets formRobotOffsets = new FormRobotOffsets(RobotArray[0]);
 			formRobotOffsets.ShowDialog();
+			formRobotOffsets.Dispose();
 		}
 
 		private void buttonXSetupRecorders_Click(object sender, EventArgs e)
@@ -157,6 +159,7 @@ namespace CalibrationTool
 			if (ConnectRobotRet == 1) { disableCenterDisc = true; }
 			FormSetupRecorders formSetupRecorders = new FormSetupRecorders(RobotArray[0], false, disableCenterDisc);
 			formSetupRecorders.ShowDialog();
+			formSetupRecorders.Dispose();
 			if (formSetupRecorders.ShouldCloseMainDialog)
 			{
 				DevComponents.DotNetBar.MessageBoxEx.Show(this, "The calibration tool will now close.  Reopen the tool to continue.");

@@ -92,6 +92,7 @@ namespace CalibrationTool
 		{
 			FormCenterDisc formCenterDisc = new FormCenterDisc(hRobot);
 			formCenterDisc.ShowDialog();
+			formCenterDisc.Dispose();
 		}
 
 		private void buttonXClose_Click(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 
 
 using PrimeraTechnology;
@@ -12,6 +13,9 @@ namespace CalibrationTool
     /// </summary>
     public class JobManager
     {
+        /// <summary>Characters the buffers for the names and paths the native calls write hold.</summary>
+        private const int TextBufferLength = 260;
+
         /// <summary>
         /// Values run 0 (PQ_LOW) to 4 (PQ_BEST) in order, so inserting a member renumbers every
         /// later one.
@@ -69,7 +73,7 @@ namespace CalibrationTool
         public static extern uint JM_SetPrinterSettings(uint robotID, ref PrinterSettings2 PrintSettings);
 
         [DllImport("PTJobManager.dll", CharSet = CharSet.Unicode)]
-        public static extern uint JM_GetStatusFile([MarshalAs(UnmanagedType.LPWStr)]string sFile);
+        public static extern uint JM_GetStatusFile([MarshalAs(UnmanagedType.LPWStr)]StringBuilder sFile);
 
         [DllImport("PTJobManager.dll", CharSet = CharSet.Unicode)]
         public static extern uint JM_NewJob([MarshalAs(UnmanagedType.LPWStr)]string path, ref uint nJobID);
@@ -96,10 +100,10 @@ namespace CalibrationTool
         public static extern uint JM_GetDrives(ref uint nDrives, ref uint pnNumDrives);
 
         [DllImport("PTJobManager.dll", CharSet = CharSet.Unicode)]
-        public static extern uint JM_GetDriveBasicInfo(uint dwDriveID, [MarshalAs(UnmanagedType.LPWStr)]string sName, [MarshalAs(UnmanagedType.LPWStr)]string sSerial);
+        public static extern uint JM_GetDriveBasicInfo(uint dwDriveID, [MarshalAs(UnmanagedType.LPWStr)]StringBuilder sName, [MarshalAs(UnmanagedType.LPWStr)]StringBuilder sSerial);
 
         [DllImport("PTJobManager.dll", CharSet = CharSet.Unicode)]
-        public static extern uint JM_GetRobotBasicInfo(uint dwRobotID, [MarshalAs(UnmanagedType.LPWStr)]string sName, ref uint RobotType, ref uint NumberOfDrives);
+        public static extern uint JM_GetRobotBasicInfo(uint dwRobotID, [MarshalAs(UnmanagedType.LPWStr)]StringBuilder sName, ref uint RobotType, ref uint NumberOfDrives);
 
         [DllImport("PTJobManager.dll", CharSet = CharSet.Unicode)]
         public static extern uint JM_ValidateAudio([MarshalAs(UnmanagedType.LPWStr)]string sFile, ref uint nSectors);
@@ -193,7 +197,10 @@ namespace CalibrationTool
 
         public static uint GetStatusFile(ref string sFile)
         {
-            return JM_GetStatusFile(sFile);
+            StringBuilder file = new StringBuilder(TextBufferLength);
+            uint dwRet = JM_GetStatusFile(file);
+            sFile = file.ToString();
+            return dwRet;
         }
 
         public static uint SystemAction(uint robotID, uint mySysAction)
@@ -223,13 +230,15 @@ namespace CalibrationTool
 			return dwRet;
         }
 
-        public static uint GetRobotBasicInfo(uint robot, string Name, ref uint robotTypes, ref uint robotDrives)
+        public static uint GetRobotBasicInfo(uint robot, ref string Name, ref uint robotTypes, ref uint robotDrives)
         {
             uint dwRet = 0;
+            StringBuilder name = new StringBuilder(TextBufferLength);
 
 			try
             {
-                dwRet = JM_GetRobotBasicInfo( robot, Name, ref robotTypes, ref robotDrives );
+                dwRet = JM_GetRobotBasicInfo( robot, name, ref robotTypes, ref robotDrives );
+                Name = name.ToString();
 			}
 			catch (Exception)
 			{
@@ -240,13 +249,17 @@ namespace CalibrationTool
 			return dwRet;
         }
 
-        public static uint GetDriveBasicInfo(uint drive, string driveName, string driveSerial)
+        public static uint GetDriveBasicInfo(uint drive, ref string driveName, ref string driveSerial)
         {
             uint dwRet = 0;
+            StringBuilder name = new StringBuilder(TextBufferLength);
+            StringBuilder serial = new StringBuilder(TextBufferLength);
 
 			try
             {
-                dwRet = JM_GetDriveBasicInfo( drive, driveName, driveSerial );
+                dwRet = JM_GetDriveBasicInfo( drive, name, serial );
+                driveName = name.ToString();
+                driveSerial = serial.ToString();
 			}
 			catch (Exception)
 			{
@@ -274,10 +287,8 @@ namespace CalibrationTool
 			return dwRet;
         }
 
-        public static uint NewJob(string sPath)
+        public static uint NewJob(string sPath, ref uint nID)
         {
-            uint nID = 0;
-
             return  JM_NewJob(sPath, ref nID); ;
         }
 

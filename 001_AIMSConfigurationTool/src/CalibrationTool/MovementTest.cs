@@ -18,6 +18,7 @@ namespace CalibrationTool
         private RobotInfo _myRobotInfo;
         private StringHandlerST _myStringHandler;
         private readonly MovementsState _movementState;
+        private uint _oldRobotOptions;
 
         private System.ComponentModel.IContainer components = null;
         private DevComponents.DotNetBar.LabelX labelXTest;
@@ -98,11 +99,11 @@ namespace CalibrationTool
             backgroundWorkerRunTest.ReportProgress(1, _movementState);
 
             //save current global robot speed options
-            uint oldRobotOptions = 0;
+            _oldRobotOptions = 0;
             // read our actual robot  options
-            PTRobot.GetRobotOptions(_myRobotInfo.Robot, ref oldRobotOptions);
-            // The current options are read into oldRobotOptions first, then the robot runs this
-            // test with options set to 0.
+            PTRobot.GetRobotOptions(_myRobotInfo.Robot, ref _oldRobotOptions);
+            // The current options are read into _oldRobotOptions first, then the robot runs this
+            // test with options set to 0. RunWorkerCompleted sets them back.
             PTRobot.SetRobotOptions(_myRobotInfo.Robot, 0);
 
             DiscLocation inputBin = DiscLocation.Bin1;
@@ -198,6 +199,16 @@ namespace CalibrationTool
                             PTRobot.KillSystemError(_myRobotInfo.Robot, 0);
                             return;
                         }
+                    }
+                    else if (mySystemError != SystemError.NoErrors)
+                    {
+                        _movementState.Error = "Load Printer failed: " + mySystemError;
+                        backgroundWorkerRunTest.ReportProgress(1, _movementState);
+
+                        _trace.LogMsg("Load Printer failed, End Test " + mySystemError);
+                        // this prevents the robot from going bad the next time you attempt to use it.
+                        PTRobot.KillSystemError(_myRobotInfo.Robot, 0);
+                        return;
                     }
                 }
                 // else we are loading the drive
@@ -343,6 +354,8 @@ namespace CalibrationTool
         // set the cursor and restore the button
         private void backgroundWorkerRunTest_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // The robot gets back the options it had before the test, however the test ended.
+            PTRobot.SetRobotOptions(_myRobotInfo.Robot, _oldRobotOptions);
             // Close sits at the same location as Start/Stop, so this swaps the one button shown
             // there. After a run the form can only be closed, not restarted.
             buttonXClose.Visible = true;
@@ -379,9 +392,9 @@ namespace CalibrationTool
 
                 if (PTRobot.GetRobotStatus(hRobot, ref myRobotStatus) != PTRobotReturn.NoErrors)
                 {
-                    // status failed... return false
+                    // status failed... return false, and report it so the test ends
                     bReturn = false;
-                    error = SystemError.NoErrors;
+                    error = SystemError.StatusReadFailed;
                     break;
                 }
 
