@@ -80,15 +80,17 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
 
         /// <summary>
         /// The dependency properties hold the enum values as bytes, so that styles and triggers can
-        /// compare against plain numbers.
+        /// compare against plain numbers. A value set on them directly (a binding, a style) runs
+        /// the CLR setter through the change callback; the setters write back with
+        /// SetCurrentValue, which keeps that binding or style.
         /// </summary>
-        public static readonly DependencyProperty ColorProperty = DependencyProperty.Register("Color", typeof(Byte), typeof(ControlLed), new UIPropertyMetadata((byte)COLOR.NO_SET));
-        public static readonly DependencyProperty StatusProperty = DependencyProperty.Register("Status", typeof(Byte), typeof(ControlLed), new UIPropertyMetadata((byte)STATUS.NO_SET));
-        public static readonly DependencyProperty IsSquareProperty = DependencyProperty.Register("IsSquare", typeof(Boolean), typeof(ControlLed), new UIPropertyMetadata(false));
-        public static readonly DependencyProperty IsColorFlatProperty = DependencyProperty.Register("IsColorFlat", typeof(Boolean), typeof(ControlLed), new UIPropertyMetadata(false));
-        public static readonly DependencyProperty BorderColorProperty = DependencyProperty.Register("BorderColor", typeof(Byte), typeof(ControlLed), new UIPropertyMetadata((byte)COLOR.NO_SET));
-        public static readonly DependencyProperty BorderStatusProperty = DependencyProperty.Register("BorderStatus", typeof(Byte), typeof(ControlLed), new UIPropertyMetadata((byte)STATUS.NO_SET));
-        public static readonly DependencyProperty LedTextProperty = DependencyProperty.Register("LedText", typeof(String), typeof(ControlLed), new UIPropertyMetadata(String.Empty));
+        public static readonly DependencyProperty ColorProperty = DependencyProperty.Register("Color", typeof(Byte), typeof(ControlLed), new UIPropertyMetadata((byte)COLOR.NO_SET, (d, e) => ((ControlLed)d).Color = (COLOR)(byte)e.NewValue));
+        public static readonly DependencyProperty StatusProperty = DependencyProperty.Register("Status", typeof(Byte), typeof(ControlLed), new UIPropertyMetadata((byte)STATUS.NO_SET, (d, e) => ((ControlLed)d).Status = (STATUS)(byte)e.NewValue));
+        public static readonly DependencyProperty IsSquareProperty = DependencyProperty.Register("IsSquare", typeof(Boolean), typeof(ControlLed), new UIPropertyMetadata(false, (d, e) => ((ControlLed)d).IsSquare = (Boolean)e.NewValue));
+        public static readonly DependencyProperty IsColorFlatProperty = DependencyProperty.Register("IsColorFlat", typeof(Boolean), typeof(ControlLed), new UIPropertyMetadata(false, (d, e) => ((ControlLed)d).IsColorFlat = (Boolean)e.NewValue));
+        public static readonly DependencyProperty BorderColorProperty = DependencyProperty.Register("BorderColor", typeof(Byte), typeof(ControlLed), new UIPropertyMetadata((byte)COLOR.NO_SET, (d, e) => ((ControlLed)d).BorderColor = (COLOR)(byte)e.NewValue));
+        public static readonly DependencyProperty BorderStatusProperty = DependencyProperty.Register("BorderStatus", typeof(Byte), typeof(ControlLed), new UIPropertyMetadata((byte)STATUS.NO_SET, (d, e) => ((ControlLed)d).BorderStatus = (STATUS)(byte)e.NewValue));
+        public static readonly DependencyProperty LedTextProperty = DependencyProperty.Register("LedText", typeof(String), typeof(ControlLed), new UIPropertyMetadata(String.Empty, (d, e) => ((ControlLed)d).LedText = (String)e.NewValue));
         #endregion Proprieta per i dependency Property
 
 
@@ -105,7 +107,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
             {
                 _eColor = value;
                 RefreshColor();
-                this.SetValue(ColorProperty, (byte)value);
+                this.SetCurrentValue(ColorProperty, (byte)value);
             }
         }
 
@@ -147,7 +149,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
                 // The field is updated only after the switch, so the check above still compares
                 // against the previous status.
                 _eStatus = value;
-                this.SetValue(StatusProperty, (byte)value);
+                this.SetCurrentValue(StatusProperty, (byte)value);
             }
         }
 
@@ -161,7 +163,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
             {
                 _eBorderColor = value;
                 RefreshBorderColor();
-                this.SetValue(BorderColorProperty, (byte)value);
+                this.SetCurrentValue(BorderColorProperty, (byte)value);
             }
         }
 
@@ -201,7 +203,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
                         break;
                 }
                 _eBorderStatus = value;
-                this.SetValue(BorderStatusProperty, (byte)value);
+                this.SetCurrentValue(BorderStatusProperty, (byte)value);
             }
         }
 
@@ -221,7 +223,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
                 LedActive.CornerRadius = new CornerRadius((value ? 0 : 10));
                 LedBorder.CornerRadius = new CornerRadius((value ? 0 : 10));
                 _bIsSquare = value;
-                this.SetValue(IsSquareProperty, value);
+                this.SetCurrentValue(IsSquareProperty, value);
             }
         }
 
@@ -241,7 +243,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
                 _bIsColorFlat = value;
                 RefreshColor();
                 RefreshBorderColor();
-                this.SetValue(IsColorFlatProperty, value);
+                this.SetCurrentValue(IsColorFlatProperty, value);
             }
         }
 
@@ -266,7 +268,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
             {
                 _sLedText = value;
                 lblLedText.Content = value;
-                this.SetValue(LedTextProperty, value);
+                this.SetCurrentValue(LedTextProperty, value);
             }
         }
 
@@ -289,14 +291,23 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
             BorderStatus = ControlLed.STATUS.ON;
 
             //Assegnazione iniziale prima di caricare le proprieta
-            this.SetValue(ColorProperty, (byte)COLOR.NO_SET);
-            this.SetValue(StatusProperty, (byte)STATUS.ON);
-            this.SetValue(BorderColorProperty, (byte)COLOR.NO_SET);
-            this.SetValue(BorderStatusProperty, (byte)STATUS.ON);
+            this.SetCurrentValue(ColorProperty, (byte)COLOR.NO_SET);
+            this.SetCurrentValue(StatusProperty, (byte)STATUS.ON);
+            this.SetCurrentValue(BorderColorProperty, (byte)COLOR.NO_SET);
+            this.SetCurrentValue(BorderStatusProperty, (byte)STATUS.ON);
 
             // AutoReset keeps the timer firing every interval until Stop is called.
             oTimerAnimation.AutoReset = true;
             oTimerAnimation.Elapsed += new ElapsedEventHandler(oTimerAnimation_Elapsed);
+
+            // Out of the visual tree the blink timer stops, so it no longer keeps the control
+            // alive; back in the tree it starts again while the fill or the border blinks.
+            this.Unloaded += (s, e) => oTimerAnimation.Stop();
+            this.Loaded += (s, e) =>
+            {
+                if (_eStatus == STATUS.BLINK || _eBorderStatus == STATUS.BLINK)
+                    oTimerAnimation.Start();
+            };
         }
 
         private void oTimerAnimation_Elapsed(object sender, ElapsedEventArgs e)
