@@ -56,13 +56,13 @@ namespace ProductTests
             return Ui.Get<T>(form, name);
         }
 
-        private void WriteFile(Form form, string path)
+        internal static void WriteFile(Form form, string path)
         {
             Ui.AnswerFileDialog(path);
             ShownMessage(() => Control<Button>(form, "btnWriteToFile").PerformClick(), "Successfully Written to File");
         }
 
-        private string ReadFile(Form form, string path, string answer)
+        internal static string ReadFile(Form form, string path, string answer)
         {
             Ui.AnswerFileDialog(path);
             return ShownMessage(() => Control<Button>(form, "btnReadFromFile").PerformClick(), answer);

@@ -198,11 +198,10 @@ namespace ProductTests
             }
         }
 
-        /// <summary>Starts the test on a robot whose options are 5, after the given preparation.</summary>
+        /// <summary>Starts the test after the given preparation of the robot.</summary>
         private static MovementTest StartMovementTest(string robotSetup, Action prepare = null)
         {
             StartTool(robotSetup);
-            PTRobot.SetRobotOptions(1, 5);
             prepare?.Invoke();
             MovementTest test = new MovementTest(1, StringHandlerST.Instance);
             test.Show();
@@ -215,7 +214,7 @@ namespace ProductTests
         {
             string cover = null;
             Ui.AnswerMessageBox("Close the cover", DialogResult.OK, text => cover = text);
-            using (MovementTest test = StartMovementTest("bins=1;drives=0;discs=2;cover=1;movems=0"))
+            using (MovementTest test = StartMovementTest("bins=1;drives=0;discs=2;cover=1;movems=0", () => PTRobot.SetRobotOptions(1, 5)))
             {
                 Assert.Equal("Close the cover to continue", cover);
                 Assert.True(Ui.WaitFor(() => Ui.Get<ButtonX>(test, "buttonXClose").Visible));

@@ -26,15 +26,6 @@ namespace ProductTests
             return Ui.Get<T>(form, name);
         }
 
-        private static string Answer(Action action, string match)
-        {
-            string seen = null;
-            Ui.AnswerMessageBox(match, DialogResult.OK, text => seen = text);
-            action();
-            Assert.True(Ui.WaitFor(() => seen != null));
-            return seen;
-        }
-
         private static void Click(Form form, string button)
         {
             Control<Button>(form, button).PerformClick();
@@ -125,16 +116,14 @@ namespace ProductTests
             Control<NumericUpDown>(form, "nudRangeHigh").Value = 12.5m;
             Control<ComboBox>(form, "cbxDO3Type").Focus();
             Control<ComboBox>(form, "cbxDO3Type").SelectedIndex = 1;
-            Ui.AnswerFileDialog(path);
-            Answer(() => Click(form, "btnWriteToFile"), "Successfully Written");
+            AimsOfflineTests.WriteFile(form, path);
             form.Close();
 
             form = AimsOfflineTests.OpenOffline<FormCOMS40C4Parameters>(main);
             Click(form, "btnUP");
             Click(form, "btnUP");
             Assert.Equal(100m, Control<NumericUpDown>(form, "nudRangeHigh").Value);
-            Ui.AnswerFileDialog(path);
-            Answer(() => Click(form, "btnReadFromFile"), "Successfully Read");
+            AimsOfflineTests.ReadFile(form, path, "Successfully Read");
             Assert.Equal("3", Control<TextBox>(form, "tbxChannel").Text);
             Assert.Equal(12.5m, Control<NumericUpDown>(form, "nudRangeHigh").Value);
             Assert.Equal(1, Control<ComboBox>(form, "cbxDO3Type").SelectedIndex);
@@ -145,27 +134,22 @@ namespace ProductTests
             Control<TabControl>(form, "tbc_COMS40C4").SelectedTab = Control<TabPage>(form, "tab_DO");
             Control<NumericUpDown>(form, "nudFailSafeTime").Focus();
             Control<NumericUpDown>(form, "nudFailSafeTime").Value = 150;
-            Ui.AnswerFileDialog(timeOnly);
-            Answer(() => Click(form, "btnWriteToFile"), "Successfully Written");
+            AimsOfflineTests.WriteFile(form, timeOnly);
             form.Close();
             form = AimsOfflineTests.OpenOffline<FormCOMS40C4Parameters>(main);
-            Ui.AnswerFileDialog(timeOnly);
-            Answer(() => Click(form, "btnReadFromFile"), "Successfully Read");
+            AimsOfflineTests.ReadFile(form, timeOnly, "Successfully Read");
             Assert.Equal(150m, Control<NumericUpDown>(form, "nudFailSafeTime").Value);
             form.Close();
 
             Ui.Get<ComboBox>(main, "cbxVersion").SelectedIndex = 0;
             FormCOMS2288Parameters coms2288 = AimsOfflineTests.OpenOffline<FormCOMS2288Parameters>(main);
-            Ui.AnswerFileDialog(other);
-            Answer(() => Click(coms2288, "btnWriteToFile"), "Successfully Written");
+            AimsOfflineTests.WriteFile(coms2288, other);
             coms2288.Close();
             Ui.Get<ComboBox>(main, "cbxVersion").SelectedIndex = 1;
             form = AimsOfflineTests.OpenOffline<FormCOMS40C4Parameters>(main);
-            Ui.AnswerFileDialog(other);
-            Answer(() => Click(form, "btnReadFromFile"), "not a Parameter File");
+            AimsOfflineTests.ReadFile(form, other, "not a Parameter File");
             File.WriteAllText(other, "text");
-            Ui.AnswerFileDialog(other);
-            Answer(() => Click(form, "btnReadFromFile"), "not a Parameter File");
+            AimsOfflineTests.ReadFile(form, other, "not a Parameter File");
         }
 
         [Fact]
@@ -177,8 +161,7 @@ namespace ProductTests
             using (Stream stream = File.Create(path))
                 new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, saved);
             FormCOMS40C4Parameters form = AimsOfflineTests.OpenOffline<FormCOMS40C4Parameters>(AimsOfflineTests.StartMain(0, 1));
-            Ui.AnswerFileDialog(path);
-            string message = Answer(() => Click(form, "btnReadFromFile"), "Incompatible");
+            string message = AimsOfflineTests.ReadFile(form, path, "Incompatible");
             Assert.Contains("File Device     :  SIG-221D", message);
             Assert.Contains("Selected Device :  COMS40C4", message);
         }

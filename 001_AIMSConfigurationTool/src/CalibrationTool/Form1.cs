@@ -159,7 +159,6 @@ namespace CalibrationTool
 			if (ConnectRobotRet == 1) { disableCenterDisc = true; }
 			FormSetupRecorders formSetupRecorders = new FormSetupRecorders(RobotArray[0], false, disableCenterDisc);
 			formSetupRecorders.ShowDialog();
-			formSetupRecorders.Dispose();
 			if (formSetupRecorders.ShouldCloseMainDialog)
 			{
 				DevComponents.DotNetBar.MessageBoxEx.Show(this, "The calibration tool will now close.  Reopen the tool to continue.");
@@ -167,6 +166,7 @@ namespace CalibrationTool
 				PTRobot.Destroy();
 				this.Close();
 			}
+			formSetupRecorders.Dispose();
 		}
         
 		private void Form1_Load(object sender, EventArgs e)
