@@ -70,28 +70,28 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
         /// redraw them.
         /// </summary>
         public static readonly DependencyProperty CurrentGasRequestProperty =
-                DependencyProperty.Register("CurrentGasRequest", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)0));
+                DependencyProperty.Register("CurrentGasRequest", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)SWITCH_GAS_REQUEST.NO_SET));
 
         /// <summary>
         /// Holds the byte value of a SWITCH_GAS_LED_STATUS, for example 3 for GAS_BLINK.
         /// </summary>
         public static readonly DependencyProperty GasFuelLedStateProperty =
-                DependencyProperty.Register("GasFuelLedState", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)0));
+                DependencyProperty.Register("GasFuelLedState", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
 
         public static readonly DependencyProperty PetrolFuelLedStateProperty =
-                DependencyProperty.Register("PetrolFuelLedState", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)0));
+                DependencyProperty.Register("PetrolFuelLedState", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
 
         public static readonly DependencyProperty GasRequestLed1Property =
-                DependencyProperty.Register("GasRequestLed1", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)0));
+                DependencyProperty.Register("GasRequestLed1", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
 
         public static readonly DependencyProperty GasRequestLed2Property =
-                DependencyProperty.Register("GasRequestLed2", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)0));
+                DependencyProperty.Register("GasRequestLed2", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
 
         public static readonly DependencyProperty GasRequestLed3Property =
-                DependencyProperty.Register("GasRequestLed3", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)0));
+                DependencyProperty.Register("GasRequestLed3", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
 
         public static readonly DependencyProperty GasRequestLed4Property =
-                DependencyProperty.Register("GasRequestLed4", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)0));
+                DependencyProperty.Register("GasRequestLed4", typeof(byte), typeof(ControlSwitchToggleButton), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
 
         /// <summary>
         /// The default here is false while the backing field starts as true. Until the setter first
@@ -414,7 +414,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
                 Led3.Visibility = _IsLevelVisible ? Visibility.Visible : Visibility.Collapsed;
                 Led4.Visibility = _IsLevelVisible ? Visibility.Visible : Visibility.Collapsed;
 
-                SetValue(IsLevelVisibleProperty, (bool)value);
+                SetValue(IsLevelVisibleProperty, value);
             }
         }
         #endregion
@@ -522,7 +522,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
         /// <summary>
         /// Only the three *_BLINK members count as blinking. STATUS_CHANGE without _BLINK does not.
         /// </summary>
-        private bool isBlikStat(SWITCH_LED_STATUS eStat)
+        private bool isBlinkStat(SWITCH_LED_STATUS eStat)
         {
             Boolean isBlink = false;
 
@@ -536,7 +536,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
             return isBlink;
         }
 
-        private bool isBlikStat(SWITCH_GAS_LED_STATUS eStat)
+        private bool isBlinkStat(SWITCH_GAS_LED_STATUS eStat)
         {
             Boolean isBlink = false;
 
@@ -555,30 +555,30 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
             // This reset runs only if some requested state blinks, some requested state differs
             // from the current one, and some current state also blinks. In every other case the
             // setters below run directly.
-            if (isBlikStat(eGasLed) || isBlikStat(ePetrolLed) ||
-                isBlikStat(eLed1) || isBlikStat(eLed2) || isBlikStat(eLed3) || isBlikStat(eLed4))
+            if (isBlinkStat(eGasLed) || isBlinkStat(ePetrolLed) ||
+                isBlinkStat(eLed1) || isBlinkStat(eLed2) || isBlinkStat(eLed3) || isBlinkStat(eLed4))
             {
                 if (eGasLed != GasFuelLedState || ePetrolLed != PetrolFuelLedState
                     || eLed1 != GasRequestLed1 || eLed2 != GasRequestLed2 || eLed3 != GasRequestLed3
                     || eLed4 != GasRequestLed4)
                 {
                     //Stopblink
-                    if (isBlikStat(GasFuelLedState) || isBlikStat(PetrolFuelLedState) ||
-                        isBlikStat(GasRequestLed1) || isBlikStat(GasRequestLed2) || isBlikStat(GasRequestLed3) ||
-                        isBlikStat(GasRequestLed4))
+                    if (isBlinkStat(GasFuelLedState) || isBlinkStat(PetrolFuelLedState) ||
+                        isBlinkStat(GasRequestLed1) || isBlinkStat(GasRequestLed2) || isBlinkStat(GasRequestLed3) ||
+                        isBlinkStat(GasRequestLed4))
                     {
                         // When a blink is already running and any lamp changes, the stored byte
                         // values are first forced to 0 so the setters below write a new value
                         // rather than an unchanged one. The level values are reset only while the
                         // level lamps are visible.
-                        SetValue(GasFuelLedStateProperty, (Byte)0);
-                        SetValue(PetrolFuelLedStateProperty, (Byte)0);
+                        SetValue(GasFuelLedStateProperty, (Byte)SWITCH_GAS_LED_STATUS.NO_SET);
+                        SetValue(PetrolFuelLedStateProperty, (Byte)SWITCH_GAS_LED_STATUS.NO_SET);
                         if (IsLevelVisible)
                         {
-                            SetValue(GasRequestLed1Property, (Byte)0);
-                            SetValue(GasRequestLed2Property, (Byte)0);
-                            SetValue(GasRequestLed3Property, (Byte)0);
-                            SetValue(GasRequestLed4Property, (Byte)0);
+                            SetValue(GasRequestLed1Property, (Byte)SWITCH_GAS_LED_STATUS.NO_SET);
+                            SetValue(GasRequestLed2Property, (Byte)SWITCH_GAS_LED_STATUS.NO_SET);
+                            SetValue(GasRequestLed3Property, (Byte)SWITCH_GAS_LED_STATUS.NO_SET);
+                            SetValue(GasRequestLed4Property, (Byte)SWITCH_GAS_LED_STATUS.NO_SET);
                         }
                     }
                 }

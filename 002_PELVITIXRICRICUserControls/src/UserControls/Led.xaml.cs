@@ -253,8 +253,8 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
             {
                 // The same value sets the inset of the fill and the thickness of the border. With
                 // 3, the fill sits 3 units inside a 3-unit border.
-                LedActive.Margin = new Thickness((double)value);
-                LedBorder.BorderThickness = new Thickness((double)value);
+                LedActive.Margin = new Thickness(value);
+                LedBorder.BorderThickness = new Thickness(value);
             }
         }
 

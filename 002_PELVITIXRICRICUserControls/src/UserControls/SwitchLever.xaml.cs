@@ -16,16 +16,16 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
         /// Each LED keeps its enum in a field plus a byte dependency property for styling, and
         /// every setter writes both.
         /// </summary>
-        public static readonly DependencyProperty GasRequestLed1Property = DependencyProperty.Register("GasRequestLed1", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)0));
+        public static readonly DependencyProperty GasRequestLed1Property = DependencyProperty.Register("GasRequestLed1", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
 
         private SWITCH_GAS_LED_STATUS _GasRequestLed2;
-        public static readonly DependencyProperty GasRequestLed2Property = DependencyProperty.Register("GasRequestLed2", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)0));
+        public static readonly DependencyProperty GasRequestLed2Property = DependencyProperty.Register("GasRequestLed2", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
 
         private SWITCH_GAS_LED_STATUS _GasRequestLed3;
-        public static readonly DependencyProperty GasRequestLed3Property = DependencyProperty.Register("GasRequestLed3", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)0));
+        public static readonly DependencyProperty GasRequestLed3Property = DependencyProperty.Register("GasRequestLed3", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
 
         private SWITCH_GAS_LED_STATUS _GasRequestLed4;
-        public static readonly DependencyProperty GasRequestLed4Property = DependencyProperty.Register("GasRequestLed4", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)0));
+        public static readonly DependencyProperty GasRequestLed4Property = DependencyProperty.Register("GasRequestLed4", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
          
         
 
@@ -34,7 +34,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
         #region Proprieta
 
         #region Dependency Propertye
-        public static readonly DependencyProperty SwitchStatusProperty = DependencyProperty.Register("SwitchStatus", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)0));
+        public static readonly DependencyProperty SwitchStatusProperty = DependencyProperty.Register("SwitchStatus", typeof(Byte), typeof(ControlSwitchLevel), new UIPropertyMetadata((byte)SWITCH_LED_STATUS.STATUS_OFF));
         #endregion Dependency Propertye
 
         #region Property statandard
@@ -164,24 +164,24 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
         #endregion Eventi "C#"
 
         #region Metodi "C#"
-        private bool isBlikStat(SWITCH_LED_STATUS eStat)
+        private bool isBlinkStat(SWITCH_LED_STATUS eStat)
         {
-            bool blStatBlik = false;
+            bool blStatBlink = false;
 
             if ((eStat == SWITCH_LED_STATUS.STATUS_CHANGE_BLINK) || (eStat == SWITCH_LED_STATUS.STATUS_GAS_BLINK) || (eStat == SWITCH_LED_STATUS.STATUS_PETROL_BLINK))
-                blStatBlik = true;
+                blStatBlink = true;
 
-            return blStatBlik;
+            return blStatBlink;
         }
 
-        private bool isBlikStat(SWITCH_GAS_LED_STATUS eStat)
+        private bool isBlinkStat(SWITCH_GAS_LED_STATUS eStat)
         {
-            bool blStatBlik = false;
+            bool blStatBlink = false;
 
             if (eStat == SWITCH_GAS_LED_STATUS.GAS_BLINK)
-                blStatBlik = true;
+                blStatBlink = true;
 
-            return blStatBlik;
+            return blStatBlink;
         }
 
 
@@ -192,7 +192,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
         {
             // The 0 reset path applies only when a blinking value is requested, something changed,
             // and something was already blinking. Every other case writes the new values directly.
-            if (isBlikStat(eSwitchStatus) || isBlikStat(eLed1) || isBlikStat(eLed2) || isBlikStat(eLed3) || isBlikStat(eLed4))
+            if (isBlinkStat(eSwitchStatus) || isBlinkStat(eLed1) || isBlinkStat(eLed2) || isBlinkStat(eLed3) || isBlinkStat(eLed4))
             {
                 if ((eSwitchStatus != SwitchStatus) ||
                     (eLed1 != GasRequestLed1) ||
@@ -200,19 +200,19 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
                     (eLed3 != GasRequestLed3) ||
                     (eLed4 != GasRequestLed4))
                 {
-                    if (isBlikStat(SwitchStatus) || 
-                        isBlikStat(GasRequestLed1) || 
-                        isBlikStat(GasRequestLed2) || 
-                        isBlikStat(GasRequestLed3) || 
-                        isBlikStat(GasRequestLed4))
+                    if (isBlinkStat(SwitchStatus) || 
+                        isBlinkStat(GasRequestLed1) || 
+                        isBlinkStat(GasRequestLed2) || 
+                        isBlinkStat(GasRequestLed3) || 
+                        isBlinkStat(GasRequestLed4))
                   {
 
                         //resetto per avere inizio blink
-                        this.SetValue(SwitchStatusProperty, (byte)0);
-                        this.SetValue(GasRequestLed1Property, (byte)0);
-                        this.SetValue(GasRequestLed2Property, (byte)0);
-                        this.SetValue(GasRequestLed3Property, (byte)0);
-                        this.SetValue(GasRequestLed4Property, (byte)0);
+                        this.SetValue(SwitchStatusProperty, (byte)SWITCH_LED_STATUS.STATUS_OFF);
+                        this.SetValue(GasRequestLed1Property, (byte)SWITCH_GAS_LED_STATUS.NO_SET);
+                        this.SetValue(GasRequestLed2Property, (byte)SWITCH_GAS_LED_STATUS.NO_SET);
+                        this.SetValue(GasRequestLed3Property, (byte)SWITCH_GAS_LED_STATUS.NO_SET);
+                        this.SetValue(GasRequestLed4Property, (byte)SWITCH_GAS_LED_STATUS.NO_SET);
                         _GasRequestLed1 = eLed1;
                         _GasRequestLed2 = eLed2;
                         _GasRequestLed3 = eLed3;

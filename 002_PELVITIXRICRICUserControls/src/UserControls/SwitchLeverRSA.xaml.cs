@@ -20,7 +20,7 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
         /// The byte value is what styles bind to. The default 0 matches NO_SET only as far as these
         /// setters write the same byte.
         /// </summary>
-        public static readonly DependencyProperty GasRequestLed1RSAProperty = DependencyProperty.Register("GasRequestLed1RSA", typeof(Byte), typeof(ControlSwitchLevelRSA), new UIPropertyMetadata((byte)0));
+        public static readonly DependencyProperty GasRequestLed1RSAProperty = DependencyProperty.Register("GasRequestLed1RSA", typeof(Byte), typeof(ControlSwitchLevelRSA), new UIPropertyMetadata((byte)SWITCH_GAS_LED_STATUS.NO_SET));
         #endregion Dependency Propertye
 
         #region Property statandard
@@ -91,24 +91,24 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
         #endregion Eventi "C#"
 
         #region Metodi "C#"
-        private bool isBlikStat(SWITCH_LED_STATUS eStat)
+        private bool isBlinkStat(SWITCH_LED_STATUS eStat)
         {
-            bool blStatBlik = false;
+            bool blStatBlink = false;
 
             if ((eStat == SWITCH_LED_STATUS.STATUS_CHANGE_BLINK) || (eStat == SWITCH_LED_STATUS.STATUS_GAS_BLINK) || (eStat == SWITCH_LED_STATUS.STATUS_PETROL_BLINK))
-                blStatBlik = true;
+                blStatBlink = true;
 
-            return blStatBlik;
+            return blStatBlink;
         }
 
-        private bool isBlikStat(SWITCH_GAS_LED_STATUS eStat)
+        private bool isBlinkStat(SWITCH_GAS_LED_STATUS eStat)
         {
-            bool blStatBlik = false;
+            bool blStatBlink = false;
 
             if (eStat == SWITCH_GAS_LED_STATUS.GAS_BLINK)
-                blStatBlik = true;
+                blStatBlink = true;
 
-            return blStatBlik;
+            return blStatBlink;
         }
 
 
@@ -120,12 +120,12 @@ namespace PELVITIX.RIC.RICUserControls.UserControls
             // When one blinking value follows another blinking value that differs, the property is
             // written as 0 instead of the new value, so a style trigger sees a change and can
             // restart the blink. The field still takes the new value.
-            if ((isBlikStat(eLed1)) && 
+            if ((isBlinkStat(eLed1)) && 
                 ((eLed1 != GasRequestLed1RSA) ) &&
-                (isBlikStat(GasRequestLed1RSA)))
+                (isBlinkStat(GasRequestLed1RSA)))
             {
                 //resetto per avere inizio blink
-                this.SetValue(GasRequestLed1RSAProperty, (byte)0);
+                this.SetValue(GasRequestLed1RSAProperty, (byte)SWITCH_GAS_LED_STATUS.NO_SET);
 
                 _GasRequestLed1RSA = eLed1;
 
