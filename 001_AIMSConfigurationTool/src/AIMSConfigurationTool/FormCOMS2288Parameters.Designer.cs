@@ -974,10 +974,10 @@ namespace AIMSConfigurationTool
             // rdbFailsafeOnDO6
             // 
             this.rdbFailsafeOnDO6.AutoSize = true;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeDOAndDIPages();
+            this.InitializeAOPageAndAI2();
+            this.InitializeAI1AndOperations();
+            this.InitializeFailSafeTimeAndResumeLayout();
         }
 
         #endregion

@@ -13,7 +13,7 @@ namespace AIMSConfigurationTool
         /// Ends initialization and resumes layout of every control; fail-safe time accepts 1–30000
         /// seconds.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeFailSafeTimeAndResumeLayout()
         {
             //
             // gbxFailSafeTime

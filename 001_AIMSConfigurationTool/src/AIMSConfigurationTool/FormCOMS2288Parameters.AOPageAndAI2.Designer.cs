@@ -10,7 +10,7 @@ namespace AIMSConfigurationTool
         /// <summary>
         /// Decimal flags: 131072 sets scale 2, giving 0.01; -2147483648 negates the value.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeAOPageAndAI2()
         {
 
             gbxAnalogOP2.Controls.Add(this.nudAO2High);

@@ -15,7 +15,7 @@ namespace AIMSConfigurationTool
         /// <summary>
         /// Pulse times count 10 ms steps, so the 30000 maximum is 300 s.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeDOAndDIPages()
         {
             this.rdbFailsafeOnDO6.Location = new System.Drawing.Point(81, 57);
             this.rdbFailsafeOnDO6.Name = "rdbFailsafeOnDO6";

@@ -5,7 +5,7 @@ namespace AIMSConfigurationTool
 {
     partial class FormCOMS2288Parameters : Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeAI1AndOperations()
         {
 
             #region AI Page
