@@ -120,7 +120,7 @@ namespace AIMSConfigurationTool
                 }
             }
         }
-        private void ResetFailSafeContorls(int chan)
+        private void ResetFailSafeControls(int chan)
         {
             List<CheckBox> chkFailSafeEnable = new List<CheckBox>();
             chkFailSafeEnable.Add(this.chkfailSafeEnableDO1);
@@ -158,7 +158,7 @@ namespace AIMSConfigurationTool
             {
                 GetSetoutputTypeValue(false, false, i);
                 GetSetFailSafeValues(false, false, i);
-                ResetFailSafeContorls(i);
+                ResetFailSafeControls(i);
             }
             nudFailSafeTime.Value = coms2288.FailSafeTime;
         }

@@ -26,7 +26,7 @@ namespace AIMSConfigurationTool
                 // Online, the device object talks through the serial port sp using the parent's
                 // device ID.
                 commHandler = new Modbus.CommunicationHandler(sp);
-                coms2288 = new Devices.COMS((int)version, Devices.COMS.Application.Configuartion, commHandler, (byte)parent.DeviceID);
+                coms2288 = new Devices.COMS((int)version, Devices.COMS.Application.Configuration, commHandler, (byte)parent.DeviceID);
                 commHandler.Start();
                 gbxDeviceOperation.Enabled = true;
             }
@@ -34,7 +34,7 @@ namespace AIMSConfigurationTool
             {
                 // Offline, there is no communication handler, device ID 1 is used, and device
                 // read/write stays disabled.
-                coms2288 = new Devices.COMS((int)version, Devices.COMS.Application.Configuartion, null, 1);
+                coms2288 = new Devices.COMS((int)version, Devices.COMS.Application.Configuration, null, 1);
                 gbxDeviceOperation.Enabled = false;
             }
             

@@ -93,7 +93,7 @@ namespace AIMSConfigurationTool
         {
             for (int i = 0; i < 8; i++)
             {
-                ResetFailSafeContorls(i);
+                ResetFailSafeControls(i);
             }
         }
 
@@ -358,7 +358,7 @@ namespace AIMSConfigurationTool
         /// channel later stores FailSafeStatus false. Turning it back on re-enables the buttons but
         /// keeps the Off selection.
         /// </summary>
-        private void ResetDOFailSafeContorls(int chan)
+        private void ResetDOFailSafeControls(int chan)
         {
             List<CheckBox> chxDOsFailSageEnable = new List<CheckBox>();
                 chxDOsFailSageEnable.Add(chkfailSafeEnableDO1);

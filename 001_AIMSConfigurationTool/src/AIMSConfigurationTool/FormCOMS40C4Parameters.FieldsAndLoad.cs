@@ -220,13 +220,13 @@ namespace AIMSConfigurationTool
             if (online)
             {
                 commHandler = new CommunicationHandler(sp);
-                coms40C4 = new COMS((int)version, COMS.Application.Configuartion, commHandler, (byte)parent.DeviceID);
+                coms40C4 = new COMS((int)version, COMS.Application.Configuration, commHandler, (byte)parent.DeviceID);
                 commHandler.Start();
                 gbxDeviceOperation.Enabled = true;
             }
             else
             {
-                coms40C4 = new COMS((int)version, COMS.Application.Configuartion, null, 1);
+                coms40C4 = new COMS((int)version, COMS.Application.Configuration, null, 1);
                 gbxDeviceOperation.Enabled = false;
             }
             tbc_COMS40C4.SelectedTab = tab_AI;

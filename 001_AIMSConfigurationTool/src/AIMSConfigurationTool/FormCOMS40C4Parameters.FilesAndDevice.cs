@@ -61,7 +61,7 @@ namespace AIMSConfigurationTool
         /// Ties the Off/On buttons and status label to the enable checkbox. A disabled fail-safe is
         /// forced to Off in the form only. The model changes on the next write, not here.
         /// </summary>
-        private void ResetFailSafeContorls(int chan)
+        private void ResetFailSafeControls(int chan)
         {
             List<CheckBox> chkfailSafeEnables=new List<CheckBox>();
             chkfailSafeEnables.Add(chkfailSafeEnableDO1);
@@ -101,7 +101,7 @@ namespace AIMSConfigurationTool
                 GetSetFailSafeValues(false, false, index);
                 // This must follow GetSetFailSafeValues, because it reads the enable checkbox that
                 // call has just loaded.
-                ResetFailSafeContorls(index);
+                ResetFailSafeControls(index);
             }
             nudFailSafeTime.Value = coms40C4.FailSafeTime;
         }

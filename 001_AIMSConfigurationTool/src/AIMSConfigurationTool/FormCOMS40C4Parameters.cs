@@ -391,7 +391,7 @@ namespace AIMSConfigurationTool
         /// Reste FailSafe Controls
         /// </summary>
         /// <param name="chan">Discrete Output Channel Number</param>
-        private void ResetDOFailSafeContorls(int chan)
+        private void ResetDOFailSafeControls(int chan)
         {
             //List for checkboxes
             List<CheckBox> failSafeChkbox = new List<CheckBox>();
@@ -959,7 +959,7 @@ namespace AIMSConfigurationTool
             int i = 0;
             for (i = 0; i < 4; i++)
             {
-                ResetFailSafeContorls(i);
+                ResetFailSafeControls(i);
             }
         }
         #endregion

@@ -81,7 +81,7 @@ namespace AIMSConfigurationTool
             if (online)
             {
                 commHandler = new Modbus.CommunicationHandler(sp);
-                isoSIG = new Devices.ISOSIG(chanCounts, version, Devices.ISOSIG.Application.Configuartion, commHandler, (byte)(parent.DeviceID));
+                isoSIG = new Devices.ISOSIG(chanCounts, version, Devices.ISOSIG.Application.Configuration, commHandler, (byte)(parent.DeviceID));
                 commHandler.Start();
 
                 gbxDeviceOperation.Enabled = true;
@@ -90,7 +90,7 @@ namespace AIMSConfigurationTool
             else
             {
                 // Offline there is no comm handler, and the device address is fixed at 1.
-                isoSIG = new Devices.ISOSIG(chanCounts, version, Devices.ISOSIG.Application.Configuartion, null, 1);
+                isoSIG = new Devices.ISOSIG(chanCounts, version, Devices.ISOSIG.Application.Configuration, null, 1);
                 gbxDeviceOperation.Enabled = false;
 
                 gbxMonitoring.Enabled = false;

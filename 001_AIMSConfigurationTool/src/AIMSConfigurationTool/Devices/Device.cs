@@ -13,7 +13,7 @@ namespace Devices
     {
         public enum Application
         {
-            Configuartion
+            Configuration
         }
 
         public enum CommunicationState
