@@ -2,7 +2,7 @@ namespace CalibrationTool
 {
 	/// <summary>
 	/// Result of Form1.ConnectRobot. Connected means the robot was found but its drives could not be
-	/// listed; Form1 compares the raw value with 1.
+	/// listed.
 	/// </summary>
 	public enum ConnectRetVal
 	{

@@ -156,7 +156,7 @@ namespace CalibrationTool
 		private void buttonXSetupRecorders_Click(object sender, EventArgs e)
 		{
 			bool disableCenterDisc = false;
-			if (ConnectRobotRet == 1) { disableCenterDisc = true; }
+			if (ConnectRobotRet == (int)ConnectRetVal.Connected) { disableCenterDisc = true; }
 			FormSetupRecorders formSetupRecorders = new FormSetupRecorders(RobotArray[0], false, disableCenterDisc);
 			formSetupRecorders.ShowDialog();
 			if (formSetupRecorders.ShouldCloseMainDialog)

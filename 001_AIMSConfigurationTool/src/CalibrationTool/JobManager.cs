@@ -168,9 +168,8 @@ namespace CalibrationTool
                     dwRet = JM_Initialize(sPath, sAppName, sAppVersion, 0);
                 }
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				string msg = ex.Message;
 				// 99 is this wrapper's own code for an exception during the call. It does not come
 				// from the native library.
 				return 99;
@@ -289,7 +288,7 @@ namespace CalibrationTool
 
         public static uint NewJob(string sPath, ref uint nID)
         {
-            return  JM_NewJob(sPath, ref nID); ;
+            return JM_NewJob(sPath, ref nID);
         }
 
 		public static uint GetDiscInfo( uint robotID, uint dwDriveID, uint dwDetail )
