@@ -1,9 +1,9 @@
 /*
  * Stand-in for PTJobManager.dll, the disc-publishing robot's native job-manager library, which
- * can't be had here. It exports each JM_ function that CalibrationTool's Jobmanager.cs declares,
+ * can't be had here. It exports each JM_ function that CalibrationTool's JobManager.cs declares,
  * with those signatures, and does the plain work on a small in-memory state: one robot (ID 1)
  * with two drives (IDs 100 and 101), a queue of jobs, robot options, the bin selection, drive
- * trays, a status file and a log file. Strings are UTF-16, as Jobmanager.cs marshals them.
+ * trays, a status file and a log file. Strings are UTF-16, as JobManager.cs marshals them.
  */
 #include <stdint.h>
 #include <stdio.h>
