@@ -492,8 +492,8 @@ namespace AIMSConfigurationTool
             int unitType = cbxUnits[chan].SelectedIndex;
 
             double[] Multiplier = { 1, 10, 100, 1000, 10000 };
-            double minInputSetPointValue = (double)-30000 / (double)Multiplier[resolutionIndex];
-            double maxInputSetPointValue = (double)30000 / (double)Multiplier[resolutionIndex];
+            double minInputSetPointValue = -30000 / Multiplier[resolutionIndex];
+            double maxInputSetPointValue = 30000 / Multiplier[resolutionIndex];
             bool isInputModeAnalog = true;
             /*  Not a Analog Input then, Resolution set to 0.1 with below limits */
             if (inputType <= 8)
@@ -507,8 +507,8 @@ namespace AIMSConfigurationTool
             }
 
             // Hysteresis is at least one count. At index 1 the range is 0.1 to 3000.0.
-            double minHysValue = (double)1 / (double)Multiplier[resolutionIndex];
-            double maxHysValue = (double)30000 / (double)Multiplier[resolutionIndex];
+            double minHysValue = 1 / Multiplier[resolutionIndex];
+            double maxHysValue = 30000 / Multiplier[resolutionIndex];
             
             /* Only the setpoints and hysteresis of the selected channel are updated */
             for (int i = 0; i < 8; i++)

@@ -428,14 +428,10 @@ namespace AIMSConfigurationTool
         /// </summary>
         private void GetChannelsAndVersion()
         {
-            var version = parent.VersionIndex;
-
             // This replaces the initial value of 4. After this call, anything that loops up to
             // chanCounts covers a single channel.
             chanCounts = 1;
-            // The this. qualifier is required here. The local named version declared above shadows
-            // the field for the whole method, so an unqualified name would refer to the local.
-            this.version = COMS.COMSVersion.COMS2288;
+            version = COMS.COMSVersion.COMS2288;
         }
     }
 }

@@ -56,8 +56,6 @@ namespace AIMSConfigurationTool
 
         void GetChannelsAndVersion()
         {
-            int indx = parent.VersionIndex;
-
             if (parent.ModelName == Models.SIG)
             {
                 chanCounts = 1;
@@ -68,7 +66,7 @@ namespace AIMSConfigurationTool
                         Devices.ISOSIG.ISOSIGVersion.SIG_221D, Devices.ISOSIG.ISOSIGVersion.SIG_351D, Devices.ISOSIG.ISOSIGVersion.SIG_352D,
                         Devices.ISOSIG.ISOSIGVersion.SIG_351T, Devices.ISOSIG.ISOSIGVersion.SIG_352T
                     };
-                version = versions[indx];
+                version = versions[parent.VersionIndex];
             }
         }
 
@@ -696,7 +694,7 @@ namespace AIMSConfigurationTool
                         }
                         else
                         {
-                            tbxPV.Text = errorCodes[(int)isoSIG.Channel[0].pv.ParaError];
+                            tbxPV.Text = errorCodes[isoSIG.Channel[0].pv.ParaError];
                         }
 
                         tbxAmbient.Visible = true;
