@@ -77,7 +77,7 @@ namespace ProductTests
             {
                 Ui.Get<ComboBox>(form, "comboBoxExLanguages").SelectedIndex = 2;
                 Assert.Equal("Druckerkalibrierung", form.Text);
-                Assert.Equal("Druckerkalibrierung", Ui.Get<LabelX>(form, "labelX1").Text);
+                Assert.Equal("Druckerkalibrierung", Ui.Get<LabelX>(form, "labelXTitle").Text);
                 Assert.Equal("Laufwerke einrichten", Ui.Get<ButtonX>(form, "buttonXSetupRecorders").Text);
                 Assert.Equal("Sprache", Ui.Get<LabelX>(form, "labelXLanguage").Text);
             }

@@ -58,7 +58,7 @@ namespace CalibrationTool
 
 		private ButtonX buttonXSetupRecorders;
 
-		private LabelX labelX1;
+		private LabelX labelXTitle;
         private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxExLanguages;
         private LabelX labelXLanguage;
 
@@ -138,7 +138,7 @@ namespace CalibrationTool
 		private void UpdateStrings()
 		{
 			// The window title and the header label share the same string.
-			this.Text = (labelX1.Text = myStringHandler.GetString("fPrinterCalibrate"));
+			this.Text = (labelXTitle.Text = myStringHandler.GetString("fPrinterCalibrate"));
 
 			buttonXCenterDisc.Text = myStringHandler.GetString("fCenterTitle");
 			buttonXRobotOffset.Text = myStringHandler.GetString("fOffsetsTitle");
@@ -262,7 +262,7 @@ namespace CalibrationTool
             this.buttonXCenterDisc = new DevComponents.DotNetBar.ButtonX();
             this.buttonXRobotOffset = new DevComponents.DotNetBar.ButtonX();
             this.buttonXSetupRecorders = new DevComponents.DotNetBar.ButtonX();
-            this.labelX1 = new DevComponents.DotNetBar.LabelX();
+            this.labelXTitle = new DevComponents.DotNetBar.LabelX();
             this.comboBoxExLanguages = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.labelXLanguage = new DevComponents.DotNetBar.LabelX();
             this.SuspendLayout();
@@ -296,16 +296,16 @@ namespace CalibrationTool
             this.buttonXSetupRecorders.TabIndex = 2;
             this.buttonXSetupRecorders.Text = "Setup Recorders";
             this.buttonXSetupRecorders.Click += new System.EventHandler(this.buttonXSetupRecorders_Click);
-            // labelX1
-            this.labelX1.BackgroundStyle.Class = "";
-            this.labelX1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.labelX1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelX1.Location = new System.Drawing.Point(12, 35);
-            this.labelX1.Name = "labelX1";
-            this.labelX1.Size = new System.Drawing.Size(550, 54);
-            this.labelX1.TabIndex = 3;
-            this.labelX1.Text = "labelX1";
-            this.labelX1.WordWrap = true;
+            // labelXTitle
+            this.labelXTitle.BackgroundStyle.Class = "";
+            this.labelXTitle.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelXTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelXTitle.Location = new System.Drawing.Point(12, 35);
+            this.labelXTitle.Name = "labelXTitle";
+            this.labelXTitle.Size = new System.Drawing.Size(550, 54);
+            this.labelXTitle.TabIndex = 3;
+            this.labelXTitle.Text = "labelX1";
+            this.labelXTitle.WordWrap = true;
             // comboBoxExLanguages
             this.comboBoxExLanguages.DisplayMember = "Text";
             this.comboBoxExLanguages.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
@@ -335,7 +335,7 @@ namespace CalibrationTool
             this.ClientSize = new System.Drawing.Size(574, 206);
             this.Controls.Add(this.labelXLanguage);
             this.Controls.Add(this.comboBoxExLanguages);
-            this.Controls.Add(this.labelX1);
+            this.Controls.Add(this.labelXTitle);
             this.Controls.Add(this.buttonXSetupRecorders);
             this.Controls.Add(this.buttonXRobotOffset);
             this.Controls.Add(this.buttonXCenterDisc);
